@@ -1,4 +1,4 @@
-using System;
+﻿using System;
 using System.Collections.Generic;
 
 namespace Laser_Point_Game_Software
@@ -206,6 +206,16 @@ namespace Laser_Point_Game_Software
             return ComputeCheckSum(GetRawData()) == CheckSum;
         }
         #region Commands and Responses
+        /// <summary>
+        /// The read threads' parser steps after the two start bytes (steps 0 and 1).
+        /// </summary>
+        public enum Headers
+        {
+            Command = 2,
+            Command_data_len = 3,
+            Data = 4,
+            Check_Sum = 5,
+        };
         public enum SpecialAddress
         {
             ALL_DEVICES = 0xff,

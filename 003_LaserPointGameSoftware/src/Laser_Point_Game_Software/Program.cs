@@ -1,6 +1,5 @@
 using System;
 using System.Windows.Forms;
-using WinShutDownStyle ;
 namespace Laser_Point_Game_Software
 {
     static class Program

@@ -1186,9 +1186,11 @@ namespace Laser_Point_Game_Software
                 //SET PLAYER COLOR BASED OF THEIR TEAM COLOR
                 PlayerTeamColor = Team.GetPlayerTeamColor().ToString();
                 TeamAlarmColor = Team.PlayerTeamAlarmColor.ToString();
+                {
                 int PlayerTeamColorAlarmColor = (Teams_Group.Conversion.GetColorCode(TeamAlarmColor) << 4);
                 PlayerTeamColorAlarmColor |= Teams_Group.Conversion.GetColorCode(PlayerTeamColor);
                 dtPlayerAllSetting.Rows[0][2] = ((byte)PlayerTeamColorAlarmColor).ToString();
+                }
 
                 // Cards stack by count, at the same spacing as AddPlayer's layout elsewhere; the
                 // first card sits at y=3.

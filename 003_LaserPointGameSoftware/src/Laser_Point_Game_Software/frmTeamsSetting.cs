@@ -5,7 +5,6 @@ using System;
 using System.Drawing;
 using System.Windows.Forms;
 using Telerik.WinControls.Themes;
-using WinShutDownStyle;
 using System.Data.SqlClient;
 using System.Data.OleDb;
 using System.Data;

@@ -1,0 +1,46 @@
+using System;
+using System.Diagnostics;
+using System.IO;
+
+[assembly: Xunit.CollectionBehavior(DisableTestParallelization = true)]
+
+/// <summary>
+/// A fresh working folder for one test, prepared by mono-settings.sh as the program's own folder
+/// is: the program's relative "Settings\..." paths land in it.
+/// </summary>
+public sealed class Scratch : IDisposable
+{
+    private readonly string Old = Environment.CurrentDirectory;
+    public readonly string Dir = Path.Combine(Path.GetTempPath(), "lpgs-" + Guid.NewGuid().ToString("N"));
+
+    public Scratch(params string[] settings)
+    {
+        Directory.CreateDirectory(Path.Combine(Dir, "Settings"));
+        foreach (string name in settings)
+            File.Copy(Path.Combine(Root, "003_LaserPointGameSoftware", "Settings", name), Path.Combine(Dir, "Settings", name));
+        Process.Start(new ProcessStartInfo("bash", "\"" + Path.Combine(Root, "mono-settings.sh") + "\" \"" + Dir + "\"") { UseShellExecute = false }).WaitForExit();
+        Environment.CurrentDirectory = Dir;
+    }
+
+    public static string Root
+    {
+        get
+        {
+            string dir = AppDomain.CurrentDomain.BaseDirectory;
+            while (!File.Exists(Path.Combine(dir, "mono-settings.sh")))
+                dir = Path.GetDirectoryName(dir.TrimEnd('/'));
+            return dir;
+        }
+    }
+
+    public string FileOf(string name) => Path.Combine(Dir, "Settings", name);
+    public bool Has(string name) => File.Exists(FileOf(name));
+    public string Read(string name) => File.ReadAllText(FileOf(name));
+    public void Write(string name, string text) => File.WriteAllText(FileOf(name), text);
+
+    public void Dispose()
+    {
+        Environment.CurrentDirectory = Old;
+        try { Directory.Delete(Dir, true); } catch { }
+    }
+}
