@@ -3,7 +3,6 @@ using System.Net;
 using System.Net.Sockets;
 using System.Threading;
 using Laser_Point_Game_Software;
-using Microsoft.Win32;
 using Xunit;
 
 /// <summary>The frames the program sends and reads, and the licence rules from behind the check.</summary>
@@ -56,39 +55,16 @@ public class LinkAndLicenceTests
         }
     }
 
-    private const string Key = @"SOFTWARE\Laser Tag";
-
-    private static object Get(string name)
-    {
-        using (RegistryKey key = Registry.CurrentUser.CreateSubKey(Key)) return key.GetValue(name);
-    }
-
-    private static void Set(string name, object value)
-    {
-        using (RegistryKey key = Registry.CurrentUser.CreateSubKey(Key))
-        {
-            if (value == null) key.DeleteValue(name, false); else key.SetValue(name, value);
-        }
-    }
-
-    /// <summary>Runs a licence test and puts the registry values back as they were.</summary>
-    private static void KeepingRegistry(Action test)
-    {
-        object act = Get("Act"), ll = Get("LL");
-        try { test(); }
-        finally { Set("Act", act); Set("LL", ll); }
-    }
-
     [Fact]
     public void WrongOrMalformedActivationCodeIsRefusedAndNothingIsStored()
     {
-        KeepingRegistry(() =>
+        RegistryValues.Keeping(() =>
         {
-            Set("Act", "");
+            RegistryValues.Set("Act", "");
             clsRegistry registry = new clsRegistry();
             Assert.False(registry.SetActivation("ABCDEF-123456-XYZ", "00001-00002-00003-00004-00005-00006"));
             Assert.False(registry.SetActivation("", "00001-00002-00003-00004-00005-00006"));
-            Assert.Equal("", Get("Act"));
+            Assert.Equal("", RegistryValues.Get("Act"));
             Assert.False(registry.CheckActive("00001-00002-00003-00004-00005-00006"));
         });
     }
@@ -96,18 +72,18 @@ public class LinkAndLicenceTests
     [Fact]
     public void LastLoginLaterThanTodayIsRefusedAndAFirstStartIsAccepted()
     {
-        KeepingRegistry(() =>
+        RegistryValues.Keeping(() =>
         {
             ConvertDate date = new ConvertDate();
             ClsEncrypt_Decrypt2 coding = new ClsEncrypt_Decrypt2();
-            Set("Act", "not-a-code");
-            Set("LL", coding.EncryptSerial(date.ShamsiDate(DateTime.Now.AddDays(3))));
+            RegistryValues.Set("Act", "not-a-code");
+            RegistryValues.Set("LL", coding.EncryptSerial(date.ShamsiDate(DateTime.Now.AddDays(3))));
             Assert.False(new clsRegistry().CheckLastLogin());
 
-            Set("Act", "");
-            Set("LL", "");
+            RegistryValues.Set("Act", "");
+            RegistryValues.Set("LL", "");
             Assert.True(new clsRegistry().CheckLastLogin());
-            Assert.Equal(date.ShamsiDate(DateTime.Now), coding.DecryptSerial(Get("LL").ToString()));
+            Assert.Equal(date.ShamsiDate(DateTime.Now), coding.DecryptSerial(RegistryValues.Get("LL").ToString()));
         });
     }
 }

@@ -1,6 +1,7 @@
 using System;
 using System.Diagnostics;
 using System.IO;
+using Microsoft.Win32;
 
 [assembly: Xunit.CollectionBehavior(DisableTestParallelization = true)]
 
@@ -42,5 +43,32 @@ public sealed class Scratch : IDisposable
     {
         Environment.CurrentDirectory = Old;
         try { Directory.Delete(Dir, true); } catch { }
+    }
+}
+
+/// <summary>The licence's registry values, put back as they were after a test.</summary>
+public static class RegistryValues
+{
+    private const string Key = @"SOFTWARE\Laser Tag";
+
+    public static object Get(string name)
+    {
+        using (RegistryKey key = Registry.CurrentUser.CreateSubKey(Key)) return key.GetValue(name);
+    }
+
+    public static void Set(string name, object value)
+    {
+        using (RegistryKey key = Registry.CurrentUser.CreateSubKey(Key))
+        {
+            if (value == null) key.DeleteValue(name, false); else key.SetValue(name, value);
+        }
+    }
+
+    /// <summary>Runs a licence test and puts the registry values back as they were.</summary>
+    public static void Keeping(Action test)
+    {
+        object act = Get("Act"), ll = Get("LL");
+        try { test(); }
+        finally { Set("Act", act); Set("LL", ll); }
     }
 }
