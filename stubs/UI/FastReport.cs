@@ -22,7 +22,7 @@ namespace FastReport
 
         public void Show()
         {
-            Form window = new Form { Text = Definition.DocumentElement?.GetAttribute("ReportName") ?? "Report", Width = 800, Height = 500 };
+            Form window = new Form { Text = Definition.DocumentElement.GetAttribute("ReportInfo.Name"), Width = 800, Height = 500 };
             ListBox header = new ListBox { Dock = DockStyle.Top, Height = 90 };
             foreach (KeyValuePair<string, object> p in Parameters)
                 header.Items.Add(p.Key + ": " + p.Value);

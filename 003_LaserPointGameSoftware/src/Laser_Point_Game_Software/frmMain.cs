@@ -261,7 +261,7 @@ namespace Laser_Point_Game_Software
 
         /// <summary>
         /// Rebinding the data source resets the selection, so the previous scenario ID is selected
-        /// again.
+        /// again. The ID is taken first, because the rebinding's SelectedIndexChanged sets oldSV.
         /// </summary>
         void GetScenarioName()
         {
@@ -270,8 +270,9 @@ namespace Laser_Point_Game_Software
             DataTable dt = GL.ReadAllScenarioList();
             cmbScenario.DisplayMember = "ScenarioName";
             cmbScenario.ValueMember = "ScenarioID";
+            int PreviousScenario = oldSV;
             cmbScenario.DataSource = dt;
-            cmbScenario.SelectedValue = oldSV;
+            cmbScenario.SelectedValue = PreviousScenario;
         }
         /// <summary>
         /// Falls back to scenario ID 0 when nothing is selected.
