@@ -5,10 +5,11 @@
 set -euo pipefail
 here=$(cd "$(dirname "$0")" && pwd)
 out="$here/003_LaserPointGameSoftware/bin/Debug/net48"
-dotnet build -v q -nologo "$here/003_LaserPointGameSoftware/Laser_Point_Game_Software.csproj"
+dotnet build -v q -nologo "$here/Laser_Point_Game_Software.slnx"
 bash "$here/mono-settings.sh" "$out"
 cd "$out"
 export MONO_IOMAP=all
+export LD_PRELOAD="$here/stubs/Modem/bin/Debug/net48/libptyserial.so"
 if [ -n "${DISPLAY:-}" ]; then
   exec mono Laser_Point_Game_Software.exe
 fi

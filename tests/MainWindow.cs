@@ -34,6 +34,18 @@ internal sealed class MainWindow : IDisposable
     public NetworkManager Network => Ui.Get<NetworkManager>(Form, "NetM");
     public string Status => Get<ToolStripStatusLabel>("lblStatus").Text;
 
+    /// <summary>
+    /// Connects the window's network link to the stand-in as ConnectByNetwork does, but without the
+    /// ping that leads to the licence check, so a test begins behind it.
+    /// </summary>
+    public void BehindLicence(ModemStandIn modem)
+    {
+        Form.byNetwork = true;
+        Network.ip = System.Net.IPAddress.Loopback;
+        Network.port = modem.Port;
+        Network.Start();
+    }
+
     private static void Reset()
     {
         typeof(ComManager).GetField("instance", BindingFlags.NonPublic | BindingFlags.Static).SetValue(null, null);
@@ -43,7 +55,8 @@ internal sealed class MainWindow : IDisposable
     public void Dispose()
     {
         NetworkManager network = Network;
-        Form.Close();
+        if (!Form.IsDisposed)
+            Form.Close();
         network.link.Close();
         Ui.Get<ComManager>(Form, "ComM").ClosePort();
         Reset();

@@ -39,6 +39,14 @@ public sealed class Scratch : IDisposable
     public string Read(string name) => File.ReadAllText(FileOf(name));
     public void Write(string name, string text) => File.WriteAllText(FileOf(name), text);
 
+    /// <summary>Points PortSetting.xml at the modem stand-in (network) or at a serial port, connecting at start or not.</summary>
+    public void Port(bool network, int port, string portName = "COM4") =>
+        new BO.clsXMLPortSetting("Settings\\PortSetting.xml").CreateXmlFile(new BO.clsEnums.PortSetting
+        {
+            ConnectingByNetwork = network, Iptext = "127.0.0.1", PortNumber = port, PortName = portName,
+            BaudRate = "115200", DataBits = "8", Parity = "None", StopBits = "One",
+        });
+
     public void Dispose()
     {
         Environment.CurrentDirectory = Old;
@@ -69,6 +77,15 @@ public static class RegistryValues
     {
         object act = Get("Act"), ll = Get("LL");
         try { test(); }
-        finally { Set("Act", act); Set("LL", ll); }
+        finally
+        {
+            if (act == null && ll == null)
+                Registry.CurrentUser.DeleteSubKeyTree(Key, false);
+            else
+            {
+                Set("Act", act);
+                Set("LL", ll);
+            }
+        }
     }
 }

@@ -427,7 +427,7 @@ namespace Laser_Point_Game_Software
             // 
             this.groupPanel6.Controls.Add(this.groupPanel7);
             this.groupPanel6.Location = new System.Drawing.Point(10, 425);
-            this.groupPanel6.Size = new System.Drawing.Size(440, 55);
+            this.groupPanel6.Size = new System.Drawing.Size(440, 68);
             this.groupPanel6.Name = "groupPanel6";
             // 
             // groupPanel7
@@ -465,37 +465,62 @@ namespace Laser_Point_Game_Software
             // frmTeamsSetting
             // 
             this.Controls.Add(this.groupPanel3);
-            this.ClientSize = new System.Drawing.Size(460, 490);
+            this.ClientSize = new System.Drawing.Size(460, 505);
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterParent;
             this.Text = "Team Setting";
             this.ThemeName = this.visualStudio2012DarkTheme1.ThemeName;
             this.CancelButton = this.btnCancel;
             this.Load += new System.EventHandler(this.frmTeamsSetting_Load);
             this.tableLayoutPanel3.ResumeLayout(false);
+            this.tableLayoutPanel3.PerformLayout();
             this.groupPanel7.ResumeLayout(false);
+            this.groupPanel7.PerformLayout();
             this.groupPanel6.ResumeLayout(false);
+            this.groupPanel6.PerformLayout();
             this.tableLayoutPanel2.ResumeLayout(false);
+            this.tableLayoutPanel2.PerformLayout();
             this.groupPanel5.ResumeLayout(false);
+            this.groupPanel5.PerformLayout();
             this.groupPanel4.ResumeLayout(false);
+            this.groupPanel4.PerformLayout();
             this.tableLayoutPanel9.ResumeLayout(false);
+            this.tableLayoutPanel9.PerformLayout();
             this.groupPanel17.ResumeLayout(false);
+            this.groupPanel17.PerformLayout();
             this.tableLayoutPanel8.ResumeLayout(false);
+            this.tableLayoutPanel8.PerformLayout();
             this.groupPanel16.ResumeLayout(false);
+            this.groupPanel16.PerformLayout();
             this.groupPanel11.ResumeLayout(false);
+            this.groupPanel11.PerformLayout();
             this.tableLayoutPanel4.ResumeLayout(false);
+            this.tableLayoutPanel4.PerformLayout();
             this.groupPanel9.ResumeLayout(false);
+            this.groupPanel9.PerformLayout();
             this.tableLayoutPanel5.ResumeLayout(false);
+            this.tableLayoutPanel5.PerformLayout();
             this.groupPanel10.ResumeLayout(false);
+            this.groupPanel10.PerformLayout();
             this.tableLayoutPanel7.ResumeLayout(false);
+            this.tableLayoutPanel7.PerformLayout();
             this.groupPanel12.ResumeLayout(false);
+            this.groupPanel12.PerformLayout();
             this.groupPanel8.ResumeLayout(false);
+            this.groupPanel8.PerformLayout();
             this.tableLayoutPanel6.ResumeLayout(false);
+            this.tableLayoutPanel6.PerformLayout();
             this.groupPanel14.ResumeLayout(false);
+            this.groupPanel14.PerformLayout();
             this.groupPanel13.ResumeLayout(false);
+            this.groupPanel13.PerformLayout();
             this.tableLayoutPanel1.ResumeLayout(false);
+            this.tableLayoutPanel1.PerformLayout();
             this.groupPanel2.ResumeLayout(false);
+            this.groupPanel2.PerformLayout();
             this.groupPanel1.ResumeLayout(false);
+            this.groupPanel1.PerformLayout();
             this.groupPanel3.ResumeLayout(false);
+            this.groupPanel3.PerformLayout();
             this.ResumeLayout(false);
             this.PerformLayout();
         }

@@ -134,6 +134,7 @@ namespace Teams_Group
             this.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Size = new System.Drawing.Size(338, 300);
             this.PanelPlayers.ResumeLayout(false);
+            this.PanelPlayers.PerformLayout();
             this.ResumeLayout(false);
             this.PerformLayout();
         }
