@@ -106,6 +106,7 @@ public class ConnectionTests
                 {
                     if (!socat.HasExited)
                         socat.Kill();
+                    File.Delete(pty);
                 }
             }
         });

@@ -1,4 +1,5 @@
 using System;
+using System.Linq;
 using System.Drawing;
 using System.Windows.Forms;
 using DevComponents.DotNetBar;
@@ -33,18 +34,38 @@ namespace Teams_Group
         public int MagazineFillTime { get; set; } = 1;
         public bool MagazineMode { get; set; }
         public int AlarmTime { get; set; } = 3;
-        public UC_PlayerDetails.TeamColor PlayerTeamAlarmColor { get; set; } = UC_PlayerDetails.TeamColor.Green;
+        private UC_PlayerDetails.TeamColor AlarmColor = UC_PlayerDetails.TeamColor.Green;
+
+        /// <summary>The team's alarm colour, which is also that of its players.</summary>
+        public UC_PlayerDetails.TeamColor PlayerTeamAlarmColor
+        {
+            get { return AlarmColor; }
+            set
+            {
+                AlarmColor = value;
+                foreach (UC_PlayerDetails Player in Players())
+                    Player.PlayerTeamAlarmColor = value;
+            }
+        }
 
         public UC_PlayerDetails.TeamColor GetPlayerTeamColor()
         {
             return TeamColor;
         }
 
+        /// <summary>Sets the team's colour, which is also that of its players.</summary>
         public void SetPlayerTeamColor(UC_PlayerDetails.TeamColor Color)
         {
             TeamColor = Color;
+            foreach (UC_PlayerDetails Player in Players())
+                Player.PlayerTeamColor = Color;
             btnTeamColor.Text = Color.ToString();
             btnTeamColor.ForeColor = System.Drawing.Color.FromName(Color.ToString());
+        }
+
+        private System.Collections.Generic.IEnumerable<UC_PlayerDetails> Players()
+        {
+            return PanelPlayers.Controls.OfType<UC_PlayerDetails>();
         }
 
         private void btnColor_Click(object sender, EventArgs e)
