@@ -7,4 +7,4 @@ packages=$(dotnet nuget locals global-packages --list | sed 's/^global-packages:
 export MONO_IOMAP=all
 export LD_PRELOAD="$PWD/stubs/Modem/bin/Debug/net48/libptyserial.so"
 xvfb-run -a -s "-screen 0 1280x1024x24" \
-  mono "$packages/xunit.runner.console/2.9.3/tools/net48/xunit.console.exe" tests/bin/Debug/net48/Tests.dll "$@"
+  mono "$packages/xunit.runner.console/2.9.3/tools/net48/xunit.console.exe" tests/bin/Debug/net48/Tests.dll -noshadow "$@"

@@ -70,8 +70,8 @@ namespace DevComponents.DotNetBar
     /// <summary>Items of a panel (shown as its controls) or the sub-items of an item.</summary>
     public class ItemCollection : Collection<BaseItem>
     {
-        private readonly Control Owner;
-        internal ItemCollection(Control owner) { Owner = owner; }
+        private readonly ItemPanel Owner;
+        internal ItemCollection(ItemPanel owner) { Owner = owner; }
         public void AddRange(BaseItem[] items) { foreach (BaseItem item in items) Add(item); }
 
         /// <summary>Opens the items as a menu under a control; a chosen item raises its Click.</summary>
@@ -88,7 +88,11 @@ namespace DevComponents.DotNetBar
         protected override void InsertItem(int index, BaseItem item)
         {
             base.InsertItem(index, item);
-            Owner?.Controls.Add(item.Control);
+            if (Owner != null)
+            {
+                Owner.Controls.Add(item.Control);
+                item.Control.MouseDown += Owner.ItemMouseDown;
+            }
         }
     }
 
@@ -125,7 +129,7 @@ namespace DevComponents.DotNetBar
 
     public class ButtonItem : BaseItem
     {
-        public ButtonItem() : base(new Button { AutoSize = true, AutoSizeMode = AutoSizeMode.GrowAndShrink, FlatStyle = FlatStyle.Flat }) { }
+        public ButtonItem() : base(new Button { AutoSize = true, AutoSizeMode = AutoSizeMode.GrowAndShrink, FlatStyle = FlatStyle.Flat, MinimumSize = new Size(24, 22) }) { }
         public Image Image { get => ((Button)Control).Image; set => ((Button)Control).Image = value; }
         public bool AutoExpandOnClick { get; set; }
         public bool SplitButton { get; set; }
@@ -134,7 +138,7 @@ namespace DevComponents.DotNetBar
 
     public class LabelItem : BaseItem
     {
-        public LabelItem() : base(new Label { AutoSize = true, ImageAlign = ContentAlignment.MiddleLeft, Padding = new Padding(18, 4, 0, 0) }) { }
+        public LabelItem() : base(new Label { AutoSize = true, ImageAlign = ContentAlignment.MiddleLeft, TextAlign = ContentAlignment.MiddleRight }) { }
         public Image Image { get => ((Label)Control).Image; set => ((Label)Control).Image = value; }
         public eBorderType BorderType { get; set; }
         public int ImageTextSpacing { get; set; }
@@ -168,15 +172,22 @@ namespace DevComponents.DotNetBar
         public string WatermarkText { get; set; }
     }
 
-    /// <summary>A row of items, each shown as its own control.</summary>
+    /// <summary>A row of items, each shown as its own control, on the dark ground of the program's style.</summary>
     public class ItemPanel : FlowLayoutPanel
     {
-        public ItemPanel() { Items = new ItemCollection(this); WrapContents = false; }
+        public ItemPanel() { Items = new ItemCollection(this); WrapContents = false; BackColor = Color.FromArgb(45, 45, 48); }
         public ItemCollection Items { get; }
         public ElementStyle BackgroundStyle { get; } = new ElementStyle();
         public bool ContainerControlProcessDialogKey { get; set; }
         public bool DragDropSupport { get; set; }
         public int ItemSpacing { get; set; }
+
+        /// <summary>A press on an item is a press on the panel, as the panel draws its items itself.</summary>
+        internal void ItemMouseDown(object sender, MouseEventArgs e)
+        {
+            Control item = (Control)sender;
+            OnMouseDown(new MouseEventArgs(e.Button, e.Clicks, e.X + item.Left, e.Y + item.Top, e.Delta));
+        }
     }
 
     public class PanelEx : Panel
