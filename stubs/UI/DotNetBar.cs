@@ -115,7 +115,8 @@ namespace DevComponents.DotNetBar
         public Color ForeColor { get => Control.ForeColor; set => Control.ForeColor = value; }
         public Color BackColor { get => Control.BackColor; set => Control.BackColor = value; }
         public Font Font { get => Control.Font; set => Control.Font = value; }
-        public int Width { get => Control.Width; set => Control.Width = value; }
+        /// <summary>The item's least width; it grows to fit its text.</summary>
+        public int Width { get => Control.Width; set => Control.MinimumSize = new Size(value, 0); }
         public string Tooltip { get; set; }
 
         /// <summary>Raises Click with the item as sender; an item with sub-items then opens them.</summary>
@@ -143,7 +144,6 @@ namespace DevComponents.DotNetBar
         public eBorderType BorderType { get; set; }
         public int ImageTextSpacing { get; set; }
         public StringAlignment TextAlignment { get; set; }
-        public new int Width { get => Control.Width; set { ((Label)Control).AutoSize = false; Control.Width = value; } }
     }
 
     public class CheckBoxItem : BaseItem
