@@ -10,14 +10,14 @@ using System.Windows.Forms;
 namespace DevComponents.DotNetBar
 {
     public enum eStyle { OfficeMobile2014, VisualStudio2012Dark }
-    public enum eDotNetBarStyle { Office2007, StyleManagerControlled }
-    public enum eBorderType { None, SingleLine, RaisedInner }
-    public enum eStyleBorderType { None, Solid }
-    public enum eCornerType { Square, Rounded }
-    public enum eMenuVisibility { VisibleAlways, VisibleIfRecentlyUsed }
+    public enum eDotNetBarStyle { Office2007 }
+    public enum eBorderType { SingleLine, RaisedInner }
+    public enum eStyleBorderType { Solid }
+    public enum eCornerType { Square }
+    public enum eMenuVisibility { VisibleAlways }
     public enum eColorSchemePart
     {
-        None, ItemBackground, ItemBackground2, ItemBorder, ItemPressedBackground, ItemPressedBackground2,
+        ItemBackground, ItemBackground2, ItemBorder, ItemPressedBackground, ItemPressedBackground2,
         ItemPressedBorder, PanelBorder, PanelText
     }
 
@@ -149,7 +149,6 @@ namespace DevComponents.DotNetBar
     public class CheckBoxItem : BaseItem
     {
         public CheckBoxItem() : base(new CheckBox { AutoSize = true }) { }
-        public bool Checked { get => ((CheckBox)Control).Checked; set => ((CheckBox)Control).Checked = value; }
     }
 
     public class TextBoxItem : BaseItem
@@ -216,8 +215,6 @@ namespace DevComponents.DotNetBar
     /// <summary>A tab; its AttachedControl fills the tab page.</summary>
     public class TabItem : TabPage
     {
-        public TabItem() { }
-        public TabItem(IContainer container) { }
         public Control AttachedControl
         {
             get => Controls.Count > 0 ? Controls[0] : null;
@@ -310,8 +307,6 @@ namespace DevComponents.Editors
     /// <summary>An item of a ComboBoxEx; the combo shows its Text.</summary>
     public class ComboItem : Component
     {
-        public ComboItem() { }
-        public ComboItem(string text, object value) { Text = text; Value = value; }
         public string Text { get; set; }
         public object Value { get; set; }
         public override string ToString() => Text;

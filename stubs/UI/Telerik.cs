@@ -27,7 +27,7 @@ namespace Telerik.WinControls.Themes
 
 namespace Telerik.WinControls.UI
 {
-    public enum RadDirection { Left, Right, Up, Down }
+    public enum RadDirection { Up }
 
     /// <summary>Colours and font of a form part; a native title bar and border keep their own.</summary>
     public class RadElementStyle
