@@ -145,17 +145,13 @@ public class DialogTests
                 form.TeamQty = 2;
                 form.GameStart = true;
                 Ui.Until(() => form.pnlTeam1.Controls.Count == 2 && form.pnlTeam2.Controls.Count == 1);
-                Ui.Wait(1200);
-                Assert.Equal("50", Ui.Get<Label>(form, "lblPointTeam1").Text);
-                Assert.Equal("140", Ui.Get<Label>(form, "lblBloodTeam1").Text);
-                Assert.Equal("50", Ui.Get<Label>(form, "lblPointTeam2").Text);
+                string Sum(string label) => Ui.Get<Label>(form, label).Text;
+                Ui.Until(() => Sum("lblPointTeam1") == "50" && Sum("lblBloodTeam1") == "140" && Sum("lblPointTeam2") == "50");
 
                 points.Rows[1][9] = 2;
                 points.Rows[1][3] = 25;
                 Ui.Until(() => form.pnlTeam2.Controls.Count == 2);
-                Ui.Wait(1200);
-                Assert.Equal("30", Ui.Get<Label>(form, "lblPointTeam1").Text);
-                Assert.Equal("75", Ui.Get<Label>(form, "lblPointTeam2").Text);
+                Ui.Until(() => Sum("lblPointTeam1") == "30" && Sum("lblPointTeam2") == "75");
             }
             finally
             {

@@ -87,9 +87,8 @@ public class PlayerTeamTests
             name.Focus();
             name.Text = "Zed";
             w.Get<Control>("cmbScenario").Focus();
-            Ui.Wait(100);
-            Assert.Contains("PlayerName=\"Zed\"", s.Read("PlayersSetting.xml"));
             Assert.Equal("Saved player name successfully.", ShowTextMessages.ShowTextMessage);
+            Assert.Contains("PlayerName=\"Zed\"", s.Read("PlayersSetting.xml"));
         });
     }
 
