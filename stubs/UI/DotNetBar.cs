@@ -319,7 +319,7 @@ namespace DevComponents.Editors
     public class IntegerInput : NumericUpDown
     {
         public IntegerInput() { Minimum = int.MinValue; Maximum = int.MaxValue; }
-        public new int Value { get => (int)base.Value; set => base.Value = value; }
+        public new int Value { get { ValidateEditText(); return (int)base.Value; } set => base.Value = value; }
         public object ValueObject
         {
             get => Text.Trim() == "" ? null : (object)Value;
