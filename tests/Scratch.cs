@@ -27,7 +27,7 @@ public sealed class Scratch : IDisposable
     {
         get
         {
-            string dir = AppDomain.CurrentDomain.BaseDirectory;
+            string dir = Path.GetDirectoryName(typeof(Scratch).Assembly.Location);
             while (!File.Exists(Path.Combine(dir, "mono-settings.sh")))
                 dir = Path.GetDirectoryName(dir.TrimEnd('/'));
             return dir;
