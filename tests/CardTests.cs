@@ -18,8 +18,10 @@ public class CardTests
             Assert.Equal("Gun", Ui.Get<LabelItem>(card, "lblDeviceName").Text);
             Assert.Equal("Mine", card.GetDeviceName(8));
             Assert.Equal("", card.GetDeviceName(9));
-            Assert.Throws<FormatException>(() => card.DevicePercent = "n/a");
+            card.DevicePercent = "n/a";
             Assert.Equal("n/a%", card.DevicePercent);
+            card.DevicePercent = "45.5";
+            Assert.Equal("45.5%", card.DevicePercent);
         });
     }
 

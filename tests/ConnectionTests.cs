@@ -84,12 +84,8 @@ public class ConnectionTests
             using (MainWindow w = new MainWindow())
             {
                 Ui.Until(() => w.Status == "There is no connection port.");
-                Process socat = Process.Start(new ProcessStartInfo("socat", "pty,link=" + pty + ",raw,echo=0 tcp:127.0.0.1:" + modem.Port) { UseShellExecute = false });
-                try
+                WithPty(pty, "tcp:127.0.0.1:" + modem.Port, () =>
                 {
-                    Ui.Until(() => File.Exists(pty) || socat.HasExited, 5);
-                    if (socat.HasExited)
-                        return;  // this machine does not let the test make a serial device
                     w.Open("radPageViewPage1", "tabModemSetting");
                     w.Click("btnReloadPort");
                     ComboBox ports = w.Get<ComboBox>("comboBox_PortName");
@@ -101,14 +97,56 @@ public class ConnectionTests
                         Assert.Contains("<PortName>" + pty + "</PortName>", s.Read("PortSetting.xml"));
                         Assert.Contains("<ConnectingByNetwork>False</ConnectingByNetwork>", s.Read("PortSetting.xml"));
                     });
-                }
-                finally
-                {
-                    if (!socat.HasExited)
-                        socat.Kill();
-                    File.Delete(pty);
-                }
+                });
             }
+        });
+    }
+
+    /// <summary>Runs the steps with a pseudo-terminal at pty that socat joins to the target, where this machine lets the test make one.</summary>
+    private static void WithPty(string pty, string target, Action steps)
+    {
+        Process socat = Process.Start(new ProcessStartInfo("socat", "pty,link=" + pty + ",raw,echo=0 \"" + target + "\"") { UseShellExecute = false });
+        try
+        {
+            Ui.Until(() => File.Exists(pty) || socat.HasExited, 5);
+            if (!socat.HasExited)
+                steps();
+        }
+        finally
+        {
+            if (!socat.HasExited)
+                socat.Kill();
+            File.Delete(pty);
+        }
+    }
+
+    [Fact]
+    public void RetryBySerialPortOnThePortAlreadyOpenPingsTheModemOnIt()
+    {
+        const string pty = "/dev/ttyUSB96";
+        MainWindowTests.InMainWindow((w, s) =>
+        {
+            WithPty(pty, "EXEC:sleep 60", () =>
+            {
+                w.Open("radPageViewPage1", "tabModemSetting");
+                w.Click("btnReloadPort");
+                w.Get<ComboBox>("comboBox_PortName").Text = pty;
+                w.Click("btnOpenPort");
+                Assert.True(Ui.Get<ComManager>(w.Form, "ComM").IsPortOpen);
+
+                w.Form.byNetwork = true;
+                List<Exception> failures = new List<Exception>();
+                Ui.WhenShown<frmSelectSerialPort>(f =>
+                {
+                    f.chkByNetwork.Checked = false;
+                    f.cmbPortName.Text = pty;
+                    Ui.Click(f, "btnOK");
+                }, failures);
+                w.Get<ToolStripSplitButton>("tsRetry").PerformButtonClick();
+                Assert.Empty(failures);
+                Assert.False(w.Form.byNetwork);
+                Assert.Equal("1", w.Get<ToolStripSplitButton>("tsRetry").Tag);
+            });
         });
     }
 

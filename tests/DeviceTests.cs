@@ -36,23 +36,27 @@ public class DeviceTests
             Ui.Until(() => Ui.Messages.Contains("Set new address successfully."));
             SearchAgain(w, "1:1", "1:2", "2:7", "4:1");
 
+            // Switching all devices off stops at a gun that no longer answers.
+            modem.Devices.RemoveAll(d => d.High == 1 && d.Low == 2);
             w.Open("radPageViewPage1", "tabItem3");
+            w.Get<ComboBoxEx>("cmbDeviceToOff").SelectedIndex = 4;
+            w.Click("btnTurnOfDevice");
+            Ui.Until(() => w.Status == "Setting device power off failed (timeout).");
+            Assert.Equal(new[] { 2, 4 }, modem.Devices.Select(d => (int)d.High));
+
+            // One device switched off afterwards does not resume that batch.
+            Ui.Messages.Clear();
             w.Get<ComboBoxEx>("cmbDeviceToOff").SelectedIndex = 3;
             w.Get<IntegerInput>("numLowaddressToTurnOff").Value = 1;
             w.Click("btnTurnOfDevice");
-            Ui.Until(() => modem.Devices.Count == 3);
-            SearchAgain(w, "1:1", "1:2", "2:7");
-
-            w.Open("radPageViewPage1", "tabItem3");
-            w.Get<ComboBoxEx>("cmbDeviceToOff").SelectedIndex = 0;
-            w.Get<RadToggleButton>("btnAllKind").Checked = true;
-            w.Click("btnTurnOfDevice");
-            Ui.Until(() => modem.Devices.Count == 1);
+            Ui.Until(() => Ui.Messages.Count > 0);
+            Assert.Equal(new[] { "Set Power Off Device Successfully." }, Ui.Messages);
             SearchAgain(w, "2:7");
             Assert.Empty(w.Form.UC_TeamGroup1.PanelPlayers.Controls);
 
             w.Open("radPageViewPage1", "tabItem3");
-            w.Get<ComboBoxEx>("cmbDeviceToOff").SelectedIndex = 4;
+            w.Get<ComboBoxEx>("cmbDeviceToOff").SelectedIndex = 1;
+            w.Get<RadToggleButton>("btnAllKind").Checked = true;
             w.Click("btnTurnOfDevice");
             Ui.Until(() => modem.Devices.Count == 0);
         });
@@ -111,7 +115,7 @@ public class DeviceTests
     }
 
     /// <summary>Hands the window a reply as its read thread does.</summary>
-    private static void Receive(MainWindow w, byte command, params byte[] data)
+    internal static void Receive(MainWindow w, byte command, params byte[] data)
     {
         Ui.Set(w.Form, "dp", new DataPacket(0, 0, (byte)data.Length, command, data) { CheckSum = (byte)(command + data.Length + data.Sum(b => b)) });
         Ui.Call(w.Form, "ReadAllData", null, EventArgs.Empty);

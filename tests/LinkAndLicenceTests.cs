@@ -1,4 +1,6 @@
 using System;
+using System.Collections.Generic;
+using System.Linq;
 using System.Net;
 using System.Net.Sockets;
 using System.Threading;
@@ -18,38 +20,46 @@ public class LinkAndLicenceTests
     }
 
     [Fact]
-    public void FrameFromATcpPeerReachesOnReceiveNewPacketWhole()
+    public void FramesFromATcpPeerReachOnReceiveNewPacketWholeAlsoAfterTheLinkBroke()
     {
         using (new Scratch())
         {
             TcpListener modem = new TcpListener(IPAddress.Loopback, 0);
             modem.Start();
             NetworkManager link = new NetworkManager { ip = IPAddress.Loopback, port = ((IPEndPoint)modem.LocalEndpoint).Port, ShowMessage = false };
-            DataPacket received = null;
-            ManualResetEvent got = new ManualResetEvent(false);
-            link.OnReceiveNewPacket += (s, e) => { received = new DataPacket(0, 0, e.DataPacket.DataLen, e.DataPacket.Command, e.DataPacket.Data) { CheckSum = e.DataPacket.CheckSum }; got.Set(); };
+            List<DataPacket> received = new List<DataPacket>();
+            link.OnReceiveNewPacket += (s, e) => { lock (received) received.Add(e.DataPacket); };
+            byte[] status = ModemStandIn.Frame(0x9F, new byte[] { 1, 20, 4, 176 }), ping = ModemStandIn.Frame(0x80, new byte[0]);
             try
             {
+                link.SendQueue.Add(new DataPacket(0, DataPacket.Commands.SEND_MODEM_PING));
                 Assert.True(link.Start());
                 using (TcpClient peer = modem.AcceptTcpClient())
                 {
-                    link.SendQueue.Add(new DataPacket(0, DataPacket.Commands.SEND_MODEM_PING));
-                    byte[] ping = new byte[5];
-                    peer.GetStream().Read(ping, 0, 5);
-                    Assert.Equal(new DataPacket(0, DataPacket.Commands.SEND_MODEM_PING).GetRawData(), ping);
+                    peer.ReceiveTimeout = 5000;
+                    byte[] sent = new byte[5];
+                    peer.GetStream().Read(sent, 0, 5);
+                    Assert.Equal(new DataPacket(0, DataPacket.Commands.SEND_MODEM_PING).GetRawData(), sent);
 
-                    byte[] reply = ModemStandIn.Frame(0x9F, new byte[] { 1, 20, 4, 176 });
-                    peer.GetStream().Write(reply, 0, reply.Length);
-                    Assert.True(got.WaitOne(5000));
+                    peer.GetStream().Write(status, 0, status.Length);
+                    peer.GetStream().Write(ping, 0, ping.Length);
+                    peer.GetStream().Write(status, 0, 3);
+                    Assert.True(SpinWait.SpinUntil(() => received.Count == 2, 5000));
                 }
-                Assert.Equal(ModemStandIn.Frame(0x9F, new byte[] { 1, 20, 4, 176 }), received.GetRawData());
-                Assert.True(received.IsValid());
+                Thread.Sleep(300);
+                Assert.True(link.Start());
+                using (TcpClient peer = modem.AcceptTcpClient())
+                {
+                    peer.GetStream().Write(status, 0, status.Length);
+                    Assert.True(SpinWait.SpinUntil(() => received.Count == 3, 5000));
+                }
+                Assert.Equal(new[] { status, ping, status }, received.Select(p => p.GetRawData()));
+                Assert.True(received[0].IsValid());
                 Assert.Contains("<Iptext>127.0.0.1</Iptext>", System.IO.File.ReadAllText("Settings/PortSetting.xml"));
             }
             finally
             {
                 link.Dispose();
-                link.ClosePort();
                 modem.Stop();
             }
         }

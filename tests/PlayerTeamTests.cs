@@ -167,6 +167,23 @@ public class PlayerTeamTests
     }
 
     [Fact]
+    public void BulletproofChainGoesOnToTheNextPlayerWhenAGunSettingReplyComesBetween()
+    {
+        Searched((w, modem, s) =>
+        {
+            byte[] gun1 = modem.Devices[0].Settings.Concat(modem.Devices[0].Counters).ToArray();
+            modem.Stop();
+            w.Network.ClosePort();
+            Ui.Get<ButtonItem>(w.Form.UC_TeamGroup1, "btnYellow").RaiseClick();
+            DeviceTests.Receive(w, 0xA8, 0);
+            DeviceTests.Receive(w, 0xA9, gun1);
+            DeviceTests.Receive(w, 0xA8, 0);
+            Assert.False(w.Get<bool>("CMDFORSetScenarioFlagToPlayer"));
+            Assert.Equal("All players' bulletproof settings set successfully.", ShowTextMessages.ShowTextMessage);
+        });
+    }
+
+    [Fact]
     public void PlayerStoredInADisabledTeamFallsBackToTeamOne()
     {
         Searched((w, modem, s) =>

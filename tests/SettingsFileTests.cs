@@ -1,4 +1,5 @@
 using System.Data;
+using System.IO;
 using System.Linq;
 using BO;
 using Xunit;
@@ -41,6 +42,11 @@ public class SettingsFileTests
             file.CreateXmlFile(new clsEnums.GeneralSetting { ComPortReadTimeOut = 1, ComPortWriteTimeOut = 2, ComPortCommandRetyToSend = 3, ComPortTimeToUpdatePlayer = 4, ShowAllertWhenPlayerUpdated = 1 });
             clsEnums.GeneralSetting read = file.ReadXmlSetting();
             Assert.Equal(new[] { 1, 2, 3, 4, 1 }, new[] { read.ComPortReadTimeOut, read.ComPortWriteTimeOut, read.ComPortCommandRetyToSend, read.ComPortTimeToUpdatePlayer, read.ShowAllertWhenPlayerUpdated });
+
+            // A first start in a folder with no Settings folder at all.
+            System.Environment.CurrentDirectory = Directory.CreateDirectory(Path.Combine(s.Dir, "first")).FullName;
+            Assert.Equal(4, file.ReadXmlSetting().ComPortCommandRetyToSend);
+            Assert.True(File.Exists(Path.Combine(s.Dir, "first", "Settings", "GeneralSetting.xml")));
         }
     }
 
@@ -60,16 +66,24 @@ public class SettingsFileTests
     [Fact]
     public void FirePowerDefaultsToSevenAndSaveAllChangesEveryListedScenario()
     {
-        using (Scratch s = new Scratch())
+        Ui.Run(() =>
         {
-            clsXMLReadFirePower read = new clsXMLReadFirePower("Settings\\FirePower.xml");
-            Assert.Equal(7, read.ReadOneScenarioFirePower(1).Rows[0][1]);
-            new clsXMLWriteFirePower("Settings\\FirePower.xml").AddNodes(2, 5);
-            new clsXMLWriteFirePower("Settings\\FirePower.xml").UpdateAllSenarioNodeFirePower(9);
-            DataTable all = read.ReadAllScenarioFirePower();
-            Assert.Equal(2, all.Rows.Count);
-            Assert.All(all.Rows.Cast<DataRow>(), r => Assert.Equal(9, r[1]));
-        }
+            using (Scratch s = new Scratch())
+            {
+                clsXMLReadFirePower read = new clsXMLReadFirePower("Settings\\FirePower.xml");
+                Assert.Equal(7, read.ReadOneScenarioFirePower(1).Rows[0][1]);
+                new clsXMLWriteFirePower("Settings\\FirePower.xml").AddNodes(2, 5);
+                new clsXMLWriteFirePower("Settings\\FirePower.xml").UpdateAllSenarioNodeFirePower(9);
+                DataTable all = read.ReadAllScenarioFirePower();
+                Assert.Equal(2, all.Rows.Count);
+                Assert.All(all.Rows.Cast<DataRow>(), r => Assert.Equal(9, r[1]));
+
+                s.Write("FirePower.xml", "damaged");
+                Assert.Empty(read.ReadAllScenarioFirePower().Rows);
+                Directory.CreateDirectory(s.FileOf("Blocked.xml"));
+                Assert.False(new clsCheckFile(s.FileOf("Blocked.xml"), clsCheckFile.XMLFILETYPE.FirePower).CheckExistOrCreateFile());
+            }
+        });
     }
 
     [Fact]
@@ -96,38 +110,56 @@ public class SettingsFileTests
     [Fact]
     public void PlayerSettingIsUpsertedAndItsNameAndTeamAreUpdated()
     {
-        using (Scratch s = new Scratch())
+        Ui.Run(() =>
         {
-            clsWriteXMLPlayersSetting write = new clsWriteXMLPlayersSetting("Settings\\PlayersSetting.xml");
-            Assert.False(write.UpdatePlayerName(1, 4, "Nobody"));
-            Assert.True(write.UpdatePlayerTeamSetting(1, "Scenario 1", 4, "Ann", 2, "Blues", "Blue", "Green"));
-            Assert.True(write.UpdatePlayerName(1, 4, "Anna"));
-            clsEnums.PlayerSettings p = new clsReadXmlPlayersSetting("Settings\\PlayersSetting.xml", 1, 4).GetPlayerSetting(2, 4);
-            Assert.Equal(("Anna", 2, "Blue", 50), (p.PlayerName, p.TeamId, p.PlayerNormalColor, p.ShockerPower));
+            using (Scratch s = new Scratch())
+            {
+                clsWriteXMLPlayersSetting write = new clsWriteXMLPlayersSetting("Settings\\PlayersSetting.xml");
+                Assert.False(write.UpdatePlayerName(1, 4, "Nobody"));
+                Assert.True(write.UpdatePlayerTeamSetting(1, "Scenario 1", 4, "Ann", 2, "Blues", "Blue", "Green"));
+                Assert.True(write.UpdatePlayerName(1, 4, "Anna"));
+                clsEnums.PlayerSettings p = new clsReadXmlPlayersSetting("Settings\\PlayersSetting.xml", 1, 4).GetPlayerSetting(2, 4);
+                Assert.Equal(("Anna", 2, "Blue", 50), (p.PlayerName, p.TeamId, p.PlayerNormalColor, p.ShockerPower));
 
-            p.ShockerPower = 80;
-            p.GunKicker = false;
-            write.AddNodes(p);
-            p = new clsReadXmlPlayersSetting("Settings\\PlayersSetting.xml", 1, 4).GetPlayerSetting(2, 4);
-            Assert.Equal((80, false), (p.ShockerPower, p.GunKicker));
-            Assert.Equal("Player 1", new clsReadXmlPlayersSetting("Settings\\PlayersSetting.xml", 1, 9).GetPlayerSetting(1, 9).PlayerName);
-        }
+                p.ShockerPower = 80;
+                p.GunKicker = false;
+                write.AddNodes(p);
+                p = new clsReadXmlPlayersSetting("Settings\\PlayersSetting.xml", 1, 4).GetPlayerSetting(2, 4);
+                Assert.Equal((80, false), (p.ShockerPower, p.GunKicker));
+                Assert.Equal("Player 1", new clsReadXmlPlayersSetting("Settings\\PlayersSetting.xml", 1, 9).GetPlayerSetting(1, 9).PlayerName);
+
+                using (new FileStream(s.FileOf("PlayersSetting.xml"), FileMode.Open, FileAccess.Read, FileShare.Read))
+                    Assert.False(write.UpdatePlayerName(1, 4, "Locked"));
+            }
+        });
     }
 
     [Fact]
     public void TeamSettingIsReadBackAndAMissingTeamGetsItsDefaultColour()
     {
-        using (Scratch s = new Scratch())
+        Ui.Run(() =>
         {
-            clsReadXmlTeamSetting read = new clsReadXmlTeamSetting("Settings\\TeamSetting.xml");
-            Assert.Equal("Yellow", read.ReadOneTeamSettingInScenario(1, 3).Rows[0][3]);
-            new clsWriteXMLTeamSetting("Settings\\TeamSetting.xml").AddNodes(new clsEnums.TeamSetting
+            using (Scratch s = new Scratch())
             {
-                ScenarioID = 1, TeamID = 3, TeamName = "Gold", TeamNormalColor = "Pink", TeamAlarmColor = "White",
-                AlarmTime = 4, BulletCapacity = 500, MagazineCapacity = 20, DamageGun = 1, DamageVest = 2, DamageHead = 3, MagazineMode = 1, MagazineFillTime = 2,
-            });
-            Assert.Equal(new object[] { 1, 3, "Gold", "Pink", "White", 4, 500, 20, 1, 2, 3, 1, 2 }, read.ReadOneTeamSettingInScenario(1, 3).Rows[0].ItemArray);
-            Assert.Equal(4, read.ReadAllOneScenarioTeamsSetting(2).Rows.Count);
-        }
+                clsReadXmlTeamSetting read = new clsReadXmlTeamSetting("Settings\\TeamSetting.xml");
+                Assert.Equal("Yellow", read.ReadOneTeamSettingInScenario(1, 3).Rows[0][3]);
+                new clsWriteXMLTeamSetting("Settings\\TeamSetting.xml").AddNodes(new clsEnums.TeamSetting
+                {
+                    ScenarioID = 1, TeamID = 3, TeamName = "Gold", TeamNormalColor = "Pink", TeamAlarmColor = "White",
+                    AlarmTime = 4, BulletCapacity = 500, MagazineCapacity = 20, DamageGun = 1, DamageVest = 2, DamageHead = 3, MagazineMode = 1, MagazineFillTime = 2,
+                });
+                Assert.Equal(new object[] { 1, 3, "Gold", "Pink", "White", 4, 500, 20, 1, 2, 3, 1, 2 }, read.ReadOneTeamSettingInScenario(1, 3).Rows[0].ItemArray);
+                Assert.Equal(4, read.ReadAllOneScenarioTeamsSetting(2).Rows.Count);
+
+                Ui.Messages.Clear();
+                using (new FileStream(s.FileOf("TeamSetting.xml"), FileMode.Open, FileAccess.Read, FileShare.Read))
+                    new clsWriteXMLTeamSetting("Settings\\TeamSetting.xml").AddNodes(new clsEnums.TeamSetting { ScenarioID = 1, TeamID = 3, TeamName = "Lost", TeamNormalColor = "Red", TeamAlarmColor = "Red" });
+                Assert.Single(Ui.Messages);
+
+                s.Write("TeamSetting.xml", "damaged");
+                Assert.Equal(4, read.ReadAllScenarioTeamSettings().Rows.Count);
+                Assert.Equal(4, read.ReadAllOneScenarioTeamsSetting(2).Rows.Count);
+            }
+        });
     }
 }

@@ -47,11 +47,11 @@ namespace Device_Details
             get { return this.lblBattryPercent.Text; }
             set
             {
-                // Any "%" is stripped first, so "45" and "45%" both display as "45%". The text is
-                // set before parsing, so input that int.Parse rejects (empty, "45.5") updates the
-                // text but keeps the previous icon.
+                // Any "%" is stripped first, so "45" and "45%" both display as "45%". A fraction
+                // such as "45.5" picks its icon by value; text that is not a number shows the
+                // empty icon.
                 this.lblBattryPercent.Text = value.Replace("%", "") + "%";
-                var dblPercent = int.Parse(value.Replace("%", ""));
+                double.TryParse(value.Replace("%", ""), out double dblPercent);
 
                 // Each icon covers its value up to the next threshold, for example 97 shows _90
                 // and 98 shows _100. Values of 98 and above fall to the last branch.

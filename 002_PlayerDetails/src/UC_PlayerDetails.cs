@@ -38,7 +38,7 @@ namespace Player_Details
         [Description("Set or Get Player Team ID"), Category("Player Details")]
         public int PlayerTeamID { get; set; }
         [Description("Set or Get Player Name"), Category("Player Details")]
-        public string PlayerName { get { return txtPlayerName.Text; } set { txtPlayerName.Text = value; } }
+        public string PlayerName { get { return txtPlayerName.Text; } set { txtPlayerName.Text = value; OldPlayerName = value; } }
         string _PlayerteamName;
         [Description("Set or Get Player Team Name"), Category("Player Details")]
         public string PlayerteamName { get { return _PlayerteamName; } set { _PlayerteamName = value; ShowBatteryLevel(); } }
@@ -277,8 +277,8 @@ namespace Player_Details
 
         private void txtPlayerName_TextChanged(object sender, EventArgs e)
         {
-            // Every edit overwrites the name that ButtonCustomClick restores.
-            OldPlayerName = txtPlayerName.Text;
+            // Edits leave the name that ButtonCustomClick restores; setting PlayerName or
+            // ButtonCustom2Click records it.
         }
 
 

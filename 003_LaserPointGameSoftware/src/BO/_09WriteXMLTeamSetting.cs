@@ -31,8 +31,9 @@ namespace BO
                     return doc;
                 }
             }
-            catch
+            catch (Exception ex)
             {
+                Laser_Point_Game_Software.ShowTextMessages.ShowTextMessage = ex.Message;
             }
             return null;
         }
@@ -121,6 +122,7 @@ namespace BO
         {
             XmlNodeList nodelist = AllScenarioList();
             DataTable dt = CreatedDatatable();
+            if (nodelist != null)
             foreach (XmlNode tagScenario in nodelist)
             {
                 foreach (XmlNode tagTeams in tagScenario)
@@ -172,6 +174,7 @@ namespace BO
         {
             XmlNodeList nodelist = OneScenarioTeamList(ScenarioID);
             DataTable dt = CreatedDatatable();
+            if (nodelist != null)
             foreach (XmlNode tagScenario in nodelist)
             {
                 foreach (XmlNode tagTeams in tagScenario)
@@ -489,8 +492,9 @@ namespace BO
                 Doc.Save(SettingFilePath);
                 return true;
             }
-            catch
+            catch (Exception ex)
             {
+                MessageBox.Show(ex.Message, "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
                 return false;
             }
         }

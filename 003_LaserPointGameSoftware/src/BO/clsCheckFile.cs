@@ -59,11 +59,12 @@ namespace BO
             {
                 if (!Directory.Exists(Path.GetDirectoryName(_FilePath)))
                 {
-                    CreateDirectory(Path.GetDirectoryName(_FilePath));
+                    if (!CreateDirectory(Path.GetDirectoryName(_FilePath)))
+                        return false;
                 }
                 if (!File.Exists(_FilePath))
                 {
-                    CreateFile();
+                    return CreateFile();
                 }
                 return true;
             }

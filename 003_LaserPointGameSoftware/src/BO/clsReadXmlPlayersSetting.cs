@@ -91,12 +91,13 @@ namespace BO
         public void ReadPlayerSettingsFromFile(int SenarioId, int PlayerId)
         {
 
-            // A null result, which occurs when loading fails, makes the foreach throw out of the
-            // constructor.
+            // A file that cannot be loaded gives no entries, so GetPlayerSetting returns the
+            // defaults.
             XmlNodeList NodeColloection = OnePlayerSettingScenario(SenarioId, PlayerId);
             // Replaces any earlier dictionary, so each call holds only the latest read.
             dicPLS = new Dictionary<int, clsEnums.PlayerSettings>();
             dicPLS.Clear();
+            if (NodeColloection != null)
             foreach (XmlNode Node in NodeColloection)
             {
                 clsEnums.PlayerSettings P = new clsEnums.PlayerSettings();

@@ -51,7 +51,7 @@ namespace BO
                 Nodes = Doc.SelectNodes("/ScenarioList/Scenario[@ID='" + Senarioid + "']");
                 return Nodes;
             }
-            // Null on a load failure; ReadOneScenarioList then throws when enumerating.
+            // Null on a load failure; ReadOneScenarioList then returns an empty table.
             return null;
         }
 
@@ -104,7 +104,8 @@ namespace BO
             System.Xml.XmlNodeList AllSData = AllScenarioList();
             System.Data.DataTable table = CreatedDatatable();
 
-            // If AllScenarioList returned null, the foreach throws a NullReferenceException.
+            // A file that cannot be loaded gives an empty table.
+            if (AllSData != null)
             foreach (System.Xml.XmlNode n in AllSData)
             {
                 // Every Scenario needs numeric ID and Name attributes, or int.Parse or the null
@@ -118,6 +119,7 @@ namespace BO
         {
             System.Xml.XmlNodeList OneScenario = SelectOneScenario(Senarioid);
             System.Data.DataTable table = CreatedDatatable();
+            if (OneScenario != null)
             foreach (System.Xml.XmlNode n in OneScenario)
             {
                 table.Rows.Add(int.Parse(n.Attributes["ID"].Value), n.Attributes["Name"].Value);

@@ -79,11 +79,6 @@ namespace BO
             {
                 try
                 {
-                    // Only a folder named "Settings" under the working directory is created,
-                    // whatever the configured path is.
-                    if (!System.IO.Directory.Exists("Settings"))
-                        System.IO.Directory.CreateDirectory("Settings");
-
                     XmlDocument xmldoc = new XmlDocument();
                     xmldoc.Load(SettingFilePath);
                     // The absolute path "/Settings" matches only the root element, so the loop
@@ -109,7 +104,10 @@ namespace BO
             else
             {
                 // The defaults are written only when the file is absent; a damaged file is left as
-                // it is.
+                // it is. Only a folder named "Settings" under the working directory is created,
+                // whatever the configured path is.
+                if (!System.IO.Directory.Exists("Settings"))
+                    System.IO.Directory.CreateDirectory("Settings");
                 CreateXmlFile(GS);
             }
             return GS;

@@ -222,9 +222,9 @@ namespace BO
         /// <returns></returns>
         public bool UpdatePlayerName(int ScenarioID, int PlayerID, string PlayerName)
         {
-            // A null document makes the check below throw outside the try block, so this method
-            // can throw instead of returning false.
             System.Xml.XmlDocument doc = LoadDoc();
+            if (doc == null)
+                return false;
             if (CheckExistTeamChildNode(doc, ScenarioID, PlayerID.ToString()))
             {
                 try
@@ -232,10 +232,8 @@ namespace BO
                     System.Xml.XmlNode ThisNode;
                     ThisNode = doc.SelectSingleNode("/PlayersSetting/Scenario[@ID='" + ScenarioID.ToString() +
                     "']/Player[@PlayerId='" + PlayerID.ToString() + "']");
-                    // Returns true even if SaveDoc fails, since its result is ignored.
                     ThisNode.Attributes["PlayerName"].Value = PlayerName.ToString();
-                    SaveDoc(doc);
-                    return true;
+                    return SaveDoc(doc);
                 }
                 catch
                 {
@@ -258,6 +256,8 @@ namespace BO
             // Updates only team, name and colours of an existing player; a missing player is
             // created with defaults from DefaultPlayerSetting.
             System.Xml.XmlDocument doc = LoadDoc();
+            if (doc == null)
+                return false;
             if (CheckExistTeamChildNode(doc, ScenarioID, PlayerID.ToString()))
             {
                 try
@@ -271,8 +271,7 @@ namespace BO
                     ThisNode.Attributes["PlayerNormalColor"].Value = TNC;
                     ThisNode.Attributes["PlayerAlarmColor"].Value = TAC;
 
-                    SaveDoc(doc);
-                    return true;
+                    return SaveDoc(doc);
                 }
                 catch
                 {
@@ -284,13 +283,11 @@ namespace BO
                     clsEnums.PlayerSettings PS = new clsEnums.PlayerSettings();
                     PS=DefaultPlayerSetting(ScenarioID, ScenarioName, PlayerID, PlayerName, TID, TeamName, TNC, TAC); 
 
-                    // The scenario node is created with an empty Name here, unlike _AddNodes,
-                    // which passes the scenario name.
                     if (!CheckExistScenarioNode(doc, PS.ScenarioId))
                     {
                         // CreateScenarioNode saves once, and the player append saves again, so a
                         // new scenario costs two writes.
-                        CreateScenarioNode(doc,"",ScenarioID);
+                        CreateScenarioNode(doc, ScenarioName, ScenarioID);
                     }
 
                     System.Xml.XmlNode ThisNode;
@@ -319,8 +316,7 @@ namespace BO
                     PlayerSetting.SetAttribute("ShockerOnTime", PS.ShockerOnTime.ToString());
 
                   ThisNode.AppendChild(PlayerSetting);
-                    SaveDoc(doc);
-                    return true;
+                    return SaveDoc(doc);
             }
         }
         /// <summary>
@@ -391,13 +387,12 @@ namespace BO
 
             try
             {
-                // Failures are swallowed and reported as false; the callers in this class ignore
-                // the result, so a failed save is silent.
                 Doc.Save(SettingFilePath);
                 return true;
             }
-            catch
+            catch (Exception ed)
             {
+                System.Windows.Forms.MessageBox.Show(ed.Message, "Error", System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Error);
                 return false;
             }
         }

@@ -160,8 +160,9 @@ namespace BO
                 Doc.Save(SettingFilePath);
                 return true;
             }
-            catch
+            catch (Exception ed)
             {
+                System.Windows.Forms.MessageBox.Show(ed.Message, "Error", System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Error);
                 return false;
             }
         }

@@ -114,8 +114,9 @@ namespace BO
                 Doc.Save(SettingFilePath);
                 return true;
             }
-            catch
+            catch (Exception ed)
             {
+                System.Windows.Forms.MessageBox.Show(ed.Message, "Error", System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Error);
                 return false;
             }
         }
@@ -143,8 +144,7 @@ namespace BO
                 Senario.SetAttribute("ScenarioFlag", ScenarioFlag.ToString());
 
                 Doc.DocumentElement.AppendChild(Senario);
-                SaveDoc(Doc);
-                return true;
+                return SaveDoc(Doc);
             }
             catch (Exception ed)
             {
@@ -170,11 +170,7 @@ namespace BO
                 TheNode.Attributes["TeamQuantity"].Value = TeamQuantity.ToString();
                 TheNode.Attributes["GameTime"].Value = GameTime.ToString();
                 TheNode.Attributes["ScenarioFlag"].Value = ScenarioFlag.ToString();
-                // The save result is ignored, so true is returned even when the write to disk
-                // failed.
-                SaveDoc(Doc);
-
-                return true;
+                return SaveDoc(Doc);
             }
             catch (Exception ed)
             {

@@ -80,13 +80,14 @@ namespace BO
         #endregion
         #region "read from file"
         /// <summary>
-        /// A null node list, which occurs when loading fails, makes the foreach throw; a
-        /// non-numeric FirePower value makes Rows.Add throw when it is converted to Int32.
+        /// A file that cannot be loaded gives an empty table; a non-numeric FirePower value makes
+        /// Rows.Add throw when it is converted to Int32.
         /// </summary>
         public DataTable ReadAllScenarioFirePower()
         {
             XmlNodeList NodeColloection = AllScenarioList();
             DataTable dt = CreatedDatatable();
+            if (NodeColloection != null)
             foreach (XmlNode Node in NodeColloection)
             {
                 dt.Rows.Add(int.Parse(Node.Attributes["ScenarioID"].Value), Node.Attributes["FirePower"].Value);
@@ -106,16 +107,14 @@ namespace BO
                 // A scenario with no entry gets fire power 7, which is both saved and returned.
                 if (dt.Rows.Count == 0)
                 {
-                    // The default is always written to the fixed path "Settings\\FirePower.xml",
-                    // not to the path this reader was given.
-                    clsXMLWriteFirePower objX = new clsXMLWriteFirePower("Settings\\FirePower.xml");
+                    clsXMLWriteFirePower objX = new clsXMLWriteFirePower(_SettingFilePath);
                     objX.AddNodes(ScenarioID, 7);
                     dt.Rows.Add(ScenarioID, 7);
                 }
             }
             else
             {
-                clsXMLWriteFirePower objX = new clsXMLWriteFirePower("Settings\\FirePower.xml");
+                clsXMLWriteFirePower objX = new clsXMLWriteFirePower(_SettingFilePath);
                 objX.AddNodes(ScenarioID, 7);
                 dt.Rows.Add(ScenarioID, 7);
                 

@@ -124,9 +124,7 @@ namespace BO
             try
             {
                 XmlDocument Doc = LoadDoc();
-                // The ids are read from the fixed path, so they may differ from the document
-                // loaded from SettingFilePath.
-                clsXMLReadFirePower RFP = new clsXMLReadFirePower("Settings\\FirePower.xml");
+                clsXMLReadFirePower RFP = new clsXMLReadFirePower(SettingFilePath);
                 DataTable dt = RFP.ReadAllScenarioFirePower();
                 for (int i = 0; i <= (dt.Rows.Count - 1); i++)
                 {
@@ -151,7 +149,7 @@ namespace BO
         }
 
         /// <summary>
-        /// Returns false on failure without telling the user.
+        /// Returns false on failure and shows the error.
         /// </summary>
         private bool SaveDoc(XmlDocument Doc)
         {
@@ -160,8 +158,9 @@ namespace BO
                 Doc.Save(SettingFilePath);
                 return true;
             }
-            catch
+            catch (Exception e)
             {
+                MessageBox.Show(e.Message, "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
                 return false;
             }
         }

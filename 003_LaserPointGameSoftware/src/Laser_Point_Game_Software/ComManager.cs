@@ -52,6 +52,10 @@ namespace Laser_Point_Game_Software
             //更新PortName
             try
             {
+                // A port that ClosePort has let go of, but that the read thread has not closed
+                // yet, is closed here, so that its name can be set.
+                if (!isReceiving && mPort.IsOpen)
+                    mPort.Close();
                 mPort.PortName = PortName;
                 mPort.BaudRate = BaudRate;
                 mPort.DataBits = DataBits;
@@ -183,6 +187,9 @@ namespace Laser_Point_Game_Software
                         }
                         else if (RcvStep == (byte)DataPacket.Headers.Command)//讀入Command
                         {
+                            // Each frame gets its own packet, so a handler may keep the one it was
+                            // given.
+                            DataPack = new DataPacket();
                             DataPack.Command = (byte)mPort.ReadByte();
                             RcvStep = (byte)DataPacket.Headers.Command_data_len;
                         }

@@ -40,6 +40,7 @@ namespace Laser_Point_Game_Software
         private volatile bool isDisposed = false;
 
         public TcpClient link = new TcpClient();
+        private readonly object linkLock = new object();
 
         /// <summary>
         /// 建構函式
@@ -61,7 +62,7 @@ namespace Laser_Point_Game_Software
             {
                 Exceptions.Trace("NetworkManager.Start called.");
 
-                lock (link)
+                lock (linkLock)
                 {
                     // A TcpClient cannot connect again after Close, so a new one replaces it.
                     // Connect blocks until it connects or fails. A null ip or a refused connection
@@ -131,7 +132,7 @@ namespace Laser_Point_Game_Software
                 // Pending UI messages run before the ping blocks the calling thread for up to a
                 // second.
                 Application.DoEvents();
-                Ping PingSender = new Ping();
+                using Ping PingSender = new Ping();
                 string IPToCheck = IpToCheck;
 
                 byte[] Buffer = new byte[32];
@@ -176,7 +177,7 @@ namespace Laser_Point_Game_Software
                 // current ReadByte returns or throws. Returns false if Disconnect throws, for
                 // example when no connection was made.
                 isReceiving = false;
-                lock (link)
+                lock (linkLock)
                 {
                     link.Client.Disconnect(true);
 
@@ -196,10 +197,10 @@ namespace Laser_Point_Game_Software
         /// </summary>
         public void Dispose()
         {
-            // This only ends the thread loops at their next check. A read thread blocked in
-            // ReadByte sees the flag only after that read returns or throws. The connection is not
-            // closed here.
+            // The thread loops end at their next check. Closing the connection also ends a read
+            // that is blocked in ReadByte.
             isDisposed = true;
+            link.Close();
         }
         #endregion
 
@@ -243,6 +244,9 @@ namespace Laser_Point_Game_Software
                         }
                         else if (RcvStep == (byte)DataPacket.Headers.Command)//讀入Command
                         {
+                            // Each frame gets its own packet, so a handler may keep the one it was
+                            // given.
+                            DataPack = new DataPacket();
                             DataPack.Command = reader.ReadByte();
                             RcvStep = (byte)DataPacket.Headers.Command_data_len;
                         }
@@ -296,9 +300,14 @@ namespace Laser_Point_Game_Software
                 }
                 catch (Exception ex)
                 {
-                    // Errors are passed to Exceptions.Handle and the loop continues. This includes
-                    // the end-of-stream exception when the peer closes the connection.
+                    // Errors are passed to Exceptions.Handle and the loop continues with the search
+                    // for a frame's start. When the peer closes the connection, reading stops
+                    // until Start links again.
                     Exceptions.Handle(ex);
+                    RcvStep = 0;
+                    CheckSum = 0;
+                    if (ex is EndOfStreamException)
+                        isReceiving = false;
                 }
 
                 Thread.Sleep(1);
@@ -315,7 +324,7 @@ namespace Laser_Point_Game_Software
                 try
                 {
                     //如果有資料的話
-                    if (SendQueue.Count > 0)
+                    if (SendQueue.Count > 0 && writer != null)
                     {
                         //取出封包，並送出，只要指定封包號碼，而長度等等是由DataPacket去計算
                         DataPacket send = SendQueue.TakeFirst();

@@ -652,6 +652,7 @@ namespace Laser_Point_Game_Software
                 if (GameState != GameStates.Stopped)
                 {
                     GetAllPlayerList();
+                    NP = 0;
                     SetPlayerAllSetting();
                 }
             }
@@ -1250,6 +1251,7 @@ namespace Laser_Point_Game_Software
                 LoadedPlayer = true;
                 ShowTextMessages.ShowTextMessage = " ";
                 GetAllPlayerList();
+                NP = 0;
                 SetPlayerAllSetting();
             }
             // Requests the next device row's settings, chaining the load one player per ACK. Past
@@ -1543,8 +1545,8 @@ namespace Laser_Point_Game_Software
             }
             else
             {
-                // Recurses back here with the port still open, so the same branch repeats.
-                GetAndOpenPort();
+                // The port is already open, so the modem is pinged on it.
+                SendAllComand(new DataPacket(0, DataPacket.Commands.SEND_MODEM_PING, null));
                 tsRetry.Tag = "1";
             }
         }
@@ -1788,6 +1790,7 @@ namespace Laser_Point_Game_Software
             //Read from Player defult XML
             if (ds.Tables[0] != null && ds.Tables[0].Rows.Count > 0)
             {
+                lstAllPlayerLoad.Clear();
                 // The foreach casts every panel control to UC_PlayerDetails; any other control
                 // type throws.
                 foreach (UC_PlayerDetails UCP in UC_TeamGroup1.PanelPlayers.Controls)
@@ -1822,11 +1825,9 @@ namespace Laser_Point_Game_Software
         void ChangePlayerSettingDatatable(UC_PlayerDetails UCP)
         {
             int indexscenario = GetScenarioIndex();
-            // Player settings are looked up with player ID 1 for every card, so all players of a
-            // team get the same stored flags.
-            BO.clsReadXmlPlayersSetting XMLPlayer = new BO.clsReadXmlPlayersSetting(@"Settings\PlayersSetting.xml", indexscenario, 1);
+            BO.clsReadXmlPlayersSetting XMLPlayer = new BO.clsReadXmlPlayersSetting(@"Settings\PlayersSetting.xml", indexscenario, int.Parse(UCP.PlayerID));
             BO.clsEnums.PlayerSettings plsettings = new BO.clsEnums.PlayerSettings();
-            plsettings = XMLPlayer.GetPlayerSetting(UCP.PlayerTeamID, 1);
+            plsettings = XMLPlayer.GetPlayerSetting(UCP.PlayerTeamID, int.Parse(UCP.PlayerID));
             BO.clsXMLReadFirePower XFP = new BO.clsXMLReadFirePower(@"Settings\FirePower.xml");
             DataTable dtFirePower = XFP.ReadOneScenarioFirePower(indexscenario);
             BO.clsReadXmlTeamSetting XMLTEAM = new BO.clsReadXmlTeamSetting(@"Settings\TeamSetting.xml");
@@ -1864,7 +1865,7 @@ namespace Laser_Point_Game_Software
 
                 byte life_reservoir_h = (byte)(int.Parse(dt.Rows[0].ItemArray[6].ToString()) >> 8);
                 byte life_reservoir_l = (byte)(int.Parse(dt.Rows[0].ItemArray[6].ToString()) & 0xff);
-                byte change_out = (byte)((int.Parse(dt.Rows[0].ItemArray[12].ToString()) << 1) | GetBoolInt((bool)dt.Rows[0].ItemArray[11]));
+                byte change_out = (byte)((int.Parse(dt.Rows[0].ItemArray[12].ToString()) << 1) | (int)dt.Rows[0].ItemArray[11]);
                 try
                 {
                     UCP.PlayerAllSettings.Rows[0][1] = ((byte)Teams_Group.Conversion.GetStatusInt(plsettings.Status)).ToString();
@@ -2743,8 +2744,8 @@ namespace Laser_Point_Game_Software
         }
 
         /// <summary>
-        /// Collects every card in all team panels and resets NP, so the next SetPlayerAllSetting
-        /// starts from the first player.
+        /// Collects every card in all team panels. NP is left as it is, so a bulletproof chain that
+        /// is running goes on with its next player.
         /// </summary>
         void GetAllPlayerList()
         {
@@ -2765,7 +2766,6 @@ namespace Laser_Point_Game_Software
                     }
                 }
             }
-            NP = 0;
         }
         /// <summary>
         /// Stores a card's current settings as its PlayersSetting.xml entry by unpacking the flag
@@ -3451,6 +3451,8 @@ namespace Laser_Point_Game_Software
 
         private void TurnOffOneDevice()
         {
+            // A batch that stopped partway is dropped, so this device's ACK does not resume it.
+            lstDevice.Clear();
             byte[] bytes = new byte[] {
                 (byte)SelectedDeviceAddressHigh,
                 (byte)numLowaddressToTurnOff.Value
@@ -3501,6 +3503,9 @@ namespace Laser_Point_Game_Software
                     (byte)int.Parse(lstDevice[DeviceIndexToTurnOff].DeviceLowAddress)
                 };
                 SendAllComand(new DataPacket(0, DataPacket.Commands.SET_POWER_OFF, bytes));
+            }
+            else if (DeviceIndexToTurnOff > 0)
+            {
                 MessageBox.Show("Set Power Off Device Successfully.", "# Alert", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
             }
             else
@@ -3605,11 +3610,12 @@ namespace Laser_Point_Game_Software
         #endregion
         #region Device Panel Functions
         /// <summary>
-        /// Builds a new slide-in panel on every click and moves gpDevices into it.
+        /// Builds the slide-in panel on the first click and moves gpDevices into it; later clicks
+        /// show the same panel again.
         /// </summary>
         private void btnShowDevice_Click(object sender, EventArgs e)
         {
-            PanelEx p = new PanelEx();
+            PanelEx p = pdevice ?? new PanelEx();
             pdevice = p;
             pdevice.Visible = false;
             p.Size = new Size(285, 500);

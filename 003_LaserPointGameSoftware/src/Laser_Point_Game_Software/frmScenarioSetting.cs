@@ -111,9 +111,9 @@ namespace Laser_Point_Game_Software
                 radDesktopAlert1.CaptionText = "# Error";
                 radDesktopAlert1.ContentImage = Resources.warning_1_;
                 radDesktopAlert1.Show();
-                // When the form is shown with ShowDialog, assigning DialogResult closes it, so the
-                // caller sees Cancel after a failed save.
-                this.DialogResult = DialogResult.Cancel;
+                // The Save button has already set Yes, which would close the dialog; None keeps it
+                // open with the user's input.
+                this.DialogResult = DialogResult.None;
 
             }
         }

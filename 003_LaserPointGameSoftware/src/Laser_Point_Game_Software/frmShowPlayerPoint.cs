@@ -100,6 +100,7 @@ namespace Laser_Point_Game_Software
       set
       {
         this._GameTime = value;
+        this._NowGameTime = value * 60;
         this.pbTime.Maximum = value * 60;
         this.pbTime.Value = value * 60;
         this.pbTime.Text = this.SetlblTime(value * 60);
@@ -441,14 +442,14 @@ namespace Laser_Point_Game_Software
 
     /// <summary>
     /// A card's Tag holds the number of the panel it sits in, as the text "1" to "4"; when it
-    /// differs from PlayerTeamID the card is moved to the end of the new panel and the old panel is
-    /// closed up.
+    /// differs from the Tag of PlayerTeamID's panel (team 1 for any other number) the card is moved
+    /// to the end of that panel and the old panel is closed up.
     /// </summary>
     private void CheckPlayerInTeam(UC_ShowPlayerPoint Co)
     {
-      if (Co.PlayerTeamID.ToString() == Co.Tag.ToString())
-        return;
       PanelEx correctTeam = this.GetCorrectTeam(int.Parse(Co.PlayerTeamID.ToString()));
+      if (((Control) correctTeam).Tag.ToString() == Co.Tag.ToString())
+        return;
       PanelEx previousTeam = this.GetCorrectTeam(int.Parse(Co.Tag.ToString()));
       int count = correctTeam.Controls.Count;
       // New slot below the existing cards, assuming a 110-pixel card with 4-pixel gaps: with 2
