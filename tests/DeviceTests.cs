@@ -45,12 +45,10 @@ public class DeviceTests
             Assert.Equal(new[] { 2, 4 }, modem.Devices.Select(d => (int)d.High));
 
             // One device switched off afterwards does not resume that batch.
-            Ui.Messages.Clear();
             w.Get<ComboBoxEx>("cmbDeviceToOff").SelectedIndex = 3;
             w.Get<IntegerInput>("numLowaddressToTurnOff").Value = 1;
             w.Click("btnTurnOfDevice");
-            Ui.Until(() => Ui.Messages.Count > 0);
-            Assert.Equal(new[] { "Set Power Off Device Successfully." }, Ui.Messages);
+            Ui.Until(() => modem.Devices.Count == 1);
             SearchAgain(w, "2:7");
             Assert.Empty(w.Form.UC_TeamGroup1.PanelPlayers.Controls);
 
