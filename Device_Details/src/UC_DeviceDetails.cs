@@ -68,7 +68,7 @@ namespace Device_Details
         }
 
         [Description("Set or Get Device Other Details"), Category("Device Details")]
-        public string PlayerOtherDetails { get; set; }
+        public string DeviceOtherDetails { get; set; }
 
         /// <summary>
         /// IDs 0 to 8 set an icon and return a name. Any other ID returns an empty string and
