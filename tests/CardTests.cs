@@ -49,9 +49,9 @@ public class CardTests
             card.PlayerAllSettings = null;
             Assert.Equal("1%", card.PlayerMinBatteryLevel);
 
-            card.PlayeBloodLevel = "42";
-            Assert.Equal("42%", card.PlayeBloodLevel);
-            Assert.Throws<FormatException>(() => card.PlayeBloodLevel = "x");
+            card.PlayerBloodLevel = "42";
+            Assert.Equal("42%", card.PlayerBloodLevel);
+            Assert.Throws<FormatException>(() => card.PlayerBloodLevel = "x");
 
             Ui.Get<ButtonItem>(card, "btnColorBlue").RaiseClick();
             Assert.Equal(UC_PlayerDetails.TeamColor.Blue, card.PlayerTeamColor);

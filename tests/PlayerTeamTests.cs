@@ -45,7 +45,7 @@ public class PlayerTeamTests
                 devices.Controls.OfType<UC_DeviceDetails>().Select(d => d.GetDeviceName(d.DeviceHighAddress) + " " + d.DeviceLowAddress + " " + d.DevicePercent));
             UC_PlayerDetails card = Card(w.Form.UC_TeamGroup1, 2);
             Assert.Equal("300", card.PlayerBulletTotal);
-            Assert.Equal("100%", card.PlayeBloodLevel);
+            Assert.Equal("100%", card.PlayerBloodLevel);
             Assert.Equal("75%", card.PlayerMinBatteryLevel);
             Assert.Equal("Player 1", card.PlayerName);
             Assert.Equal(Enumerable.Range(0, 21).Select(i => (byte)int.Parse(card.PlayerAllSettings.Rows[0][i].ToString())), modem.Devices[1].Settings);

@@ -92,7 +92,7 @@ namespace Player_Details
             this.itemPanel1.Size = new System.Drawing.Size(362, 32);
             this.itemPanel1.TabIndex = 10;
             this.itemPanel1.Text = " ";
-			this.itemPanel1.MouseDown += new System.Windows.Forms.MouseEventHandler(itemPanel1_MouseClick);
+			this.itemPanel1.MouseDown += new System.Windows.Forms.MouseEventHandler(itemPanel1_MouseDown);
             // 
             // btnColor
             // 

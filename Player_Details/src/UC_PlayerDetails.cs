@@ -39,9 +39,9 @@ namespace Player_Details
         public int PlayerTeamID { get; set; }
         [Description("Set or Get Player Name"), Category("Player Details")]
         public string PlayerName { get { return txtPlayerName.Text; } set { txtPlayerName.Text = value; OldPlayerName = value; } }
-        string _PlayerteamName;
+        string _PlayerTeamName;
         [Description("Set or Get Player Team Name"), Category("Player Details")]
-        public string PlayerteamName { get { return _PlayerteamName; } set { _PlayerteamName = value; ShowBatteryLevel(); } }
+        public string PlayerTeamName { get { return _PlayerTeamName; } set { _PlayerTeamName = value; ShowBatteryLevel(); } }
 
         /// <summary>
         /// Shows the lowest positive value from columns 32 to 35 of the first settings row.
@@ -121,7 +121,7 @@ namespace Player_Details
 
 
         [Description("Set or Get Player Team Name"), Category("Player Details")]
-        public string PlayeBloodLevel
+        public string PlayerBloodLevel
         {
             get { return lblPlayerBlood.Text; }
             set
@@ -287,7 +287,7 @@ namespace Player_Details
         /// Wired to itemPanel1's MouseDown, so the event fires on press, and sender is the inner
         /// panel rather than this control.
         /// </summary>
-        private void itemPanel1_MouseClick(object sender, MouseEventArgs e)
+        private void itemPanel1_MouseDown(object sender, MouseEventArgs e)
         {
             ItemPanelMouseClick?.Invoke(sender, e);
         }

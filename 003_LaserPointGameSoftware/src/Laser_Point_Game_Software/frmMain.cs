@@ -1216,7 +1216,7 @@ namespace Laser_Point_Game_Software
                 U.Name = "Player" + PlayerID.ToString();
                 U.PlayerTeamColor = Teams_Group.Conversion.GetTeamColorDetails(Team.GetPlayerTeamColor().ToString());
                 U.PlayerTeamAlarmColor = Teams_Group.Conversion.GetTeamColorDetails(Team.PlayerTeamAlarmColor.ToString());
-                U.PlayeBloodLevel = PlayerBloodlevel.ToString();
+                U.PlayerBloodLevel = PlayerBloodlevel.ToString();
                 U.PlayerBulletTotal = PlayerBulletTotal.ToString();
                 U.PlayerTeamID = (int)Team.TeamID;
                 U.btnPlayerSetting.Click += (object sender2, EventArgs e2) =>
@@ -2813,7 +2813,7 @@ namespace Laser_Point_Game_Software
                 ps.ScenarioId = (int)cmbScenario.SelectedValue;
                 ps.ScenarioName = cmbScenario.Text;
                 ps.TeamId = Pcom.PlayerTeamID;
-                ps.TeamName = Pcom.PlayerteamName;
+                ps.TeamName = Pcom.PlayerTeamName;
                 BO.clsWriteXMLPlayersSetting XP = new BO.clsWriteXMLPlayersSetting(@"Settings\PlayersSetting.xml");
                 XP.AddNodes(ps);
             }
@@ -3170,7 +3170,7 @@ namespace Laser_Point_Game_Software
                 uc.PlayerAllSettings.Rows[0][33] = lstPlayerSetting[37];
                 uc.PlayerAllSettings.Rows[0][34] = lstPlayerSetting[38];
                 uc.PlayerAllSettings.Rows[0][35] = lstPlayerSetting[39];
-                uc.PlayeBloodLevel = PlayerBloodlevel.ToString();
+                uc.PlayerBloodLevel = PlayerBloodlevel.ToString();
                 uc.PlayerBulletTotal = PlayerBulletTotal.ToString();
                 UpdatetblPlayerShowPoint(uc);
             }
@@ -3249,7 +3249,7 @@ namespace Laser_Point_Game_Software
                 {
                     PCT.PlayerID.ToString(),
                     PCT.PlayerName.ToString(),
-                    int.Parse(PCT.PlayeBloodLevel.ToString().Replace("%", "")),
+                    int.Parse(PCT.PlayerBloodLevel.ToString().Replace("%", "")),
                     Score,
                     int.Parse(PCT.PlayerAllSettings.Rows[0].ItemArray[22].ToString()),
                     int.Parse(PCT.PlayerAllSettings.Rows[0].ItemArray[26].ToString()),
@@ -3264,7 +3264,7 @@ namespace Laser_Point_Game_Software
             {
                 dtPlayerShowPoint.Rows[PlayerIndex][0] = (PCT.PlayerID.ToString());
                 dtPlayerShowPoint.Rows[PlayerIndex][1] = (PCT.PlayerName.ToString());
-                dtPlayerShowPoint.Rows[PlayerIndex][2] = (int.Parse(PCT.PlayeBloodLevel.ToString().Replace("%", "")));
+                dtPlayerShowPoint.Rows[PlayerIndex][2] = (int.Parse(PCT.PlayerBloodLevel.ToString().Replace("%", "")));
                 dtPlayerShowPoint.Rows[PlayerIndex][3] = (Score);
                 dtPlayerShowPoint.Rows[PlayerIndex][4] = (int.Parse(PCT.PlayerAllSettings.Rows[0].ItemArray[22].ToString()));
                 dtPlayerShowPoint.Rows[PlayerIndex][5] = (int.Parse(PCT.PlayerAllSettings.Rows[0].ItemArray[26].ToString()));
