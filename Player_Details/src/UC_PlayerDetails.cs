@@ -296,8 +296,7 @@ namespace Player_Details
         {
             // The name box grows or shrinks by however much the panel differs from its 362 px
             // design width. Example: a 400 px panel gives 120 + 38 = 158.
-            int w = 120 + (this.itemPanel1.Width - 362);
-            txtPlayerName.TextBoxWidth = w; 
+            txtPlayerName.TextBoxWidth = 120 + (this.itemPanel1.Width - 362);
         }
     }
 }
