@@ -15,7 +15,7 @@ namespace Laser_Point_Game_Software
   {
     public DataTable dt;
     public frmMain MainFormToShowResult;
-    private IContainer components = (IContainer) null;
+    private IContainer components = null;
     private Telerik.WinControls.Themes.VisualStudio2012DarkTheme visualStudio2012DarkTheme1;
     private TableLayoutPanel tableLayoutPanel1;
     private DevComponents.DotNetBar.Controls.Line line4;
@@ -146,8 +146,8 @@ namespace Laser_Point_Game_Software
     /// </summary>
     private string SetlblTime(int T)
     {
-      int num = T % 60;
-      return ((T - num) / 60).ToString("00") + ":" + num.ToString("00");
+      int seconds = T % 60;
+      return ((T - seconds) / 60).ToString("00") + ":" + seconds.ToString("00");
     }
 
     public frmShowPlayerPoint() => this.InitializeComponent();
@@ -216,22 +216,22 @@ namespace Laser_Point_Game_Software
         Application.DoEvents();
         // The score block is centered, and the team panels take the space on either side less a
         // 16-pixel margin.
-        int num1 = (this.Width - this.tableLayoutPanel1.Width) / 2;
-        this.tableLayoutPanel1.Location = new Point(num1, this.tableLayoutPanel1.Location.Y);
-        this.label2.Location = new Point(num1 + 1, this.label2.Location.Y);
-        this.pbTime.Location = new Point(num1 + 1, this.pbTime.Location.Y);
-        int num2 = num1 - 16;
-        int num5;
+        int scoreLeft = (this.Width - this.tableLayoutPanel1.Width) / 2;
+        this.tableLayoutPanel1.Location = new Point(scoreLeft, this.tableLayoutPanel1.Location.Y);
+        this.label2.Location = new Point(scoreLeft + 1, this.label2.Location.Y);
+        this.pbTime.Location = new Point(scoreLeft + 1, this.pbTime.Location.Y);
+        int teamWidth = scoreLeft - 16;
+        int teamHeight;
         // One or two teams use the full height; three or four split it into two rows with a
         // 2-pixel gap.
         if (TeamCount <= 2)
-          num5 = this.Height - 20;
+          teamHeight = this.Height - 20;
         else
-          num5 = (this.Height - 20) / 2 - 2;
+          teamHeight = (this.Height - 20) / 2 - 2;
         switch (TeamCount)
         {
           case 1:
-            this.pnlTeam1.Size = new Size(num2, num5);
+            this.pnlTeam1.Size = new Size(teamWidth, teamHeight);
             this.pnlTeam1.Location = new Point(11, 10);
             this.pnlTeam2.Visible = false;
             this.lblOnTargetTeam2.Visible = false;
@@ -247,10 +247,10 @@ namespace Laser_Point_Game_Software
             this.lblHitTeam4.Visible = false;
             break;
           case 2:
-            this.pnlTeam1.Size = new Size(num2, num5);
+            this.pnlTeam1.Size = new Size(teamWidth, teamHeight);
             this.pnlTeam1.Location = new Point(11, 10);
-            this.pnlTeam2.Size = new Size(num2, num5);
-            this.pnlTeam2.Location = new Point(this.Width - 11 - num2, 10);
+            this.pnlTeam2.Size = new Size(teamWidth, teamHeight);
+            this.pnlTeam2.Location = new Point(this.Width - 11 - teamWidth, 10);
             this.pnlTeam2.Visible = true;
             this.lblOnTargetTeam2.Visible = true;
             this.lblBloodTeam2.Visible = true;
@@ -265,14 +265,14 @@ namespace Laser_Point_Game_Software
             this.lblHitTeam4.Visible = false;
             break;
           case 3:
-            this.pnlTeam1.Size = new Size(num2, num5);
+            this.pnlTeam1.Size = new Size(teamWidth, teamHeight);
             this.pnlTeam1.Location = new Point(11, 10);
             // With three teams, panel 2 takes the full right-hand column, while panels 1 and 3
             // share the left side.
-            this.pnlTeam2.Size = new Size(num2, this.Height - 20);
-            this.pnlTeam2.Location = new Point(this.Width - 11 - num2, 10);
-            this.pnlTeam3.Size = new Size(num2, num5);
-            this.pnlTeam3.Location = new Point(10, this.Height - 10 - num5);
+            this.pnlTeam2.Size = new Size(teamWidth, this.Height - 20);
+            this.pnlTeam2.Location = new Point(this.Width - 11 - teamWidth, 10);
+            this.pnlTeam3.Size = new Size(teamWidth, teamHeight);
+            this.pnlTeam3.Location = new Point(10, this.Height - 10 - teamHeight);
             this.pnlTeam2.Visible = true;
             this.lblOnTargetTeam2.Visible = true;
             this.lblBloodTeam2.Visible = true;
@@ -287,14 +287,14 @@ namespace Laser_Point_Game_Software
             this.lblHitTeam4.Visible = false;
             break;
           case 4:
-            this.pnlTeam1.Size = new Size(num2, num5);
+            this.pnlTeam1.Size = new Size(teamWidth, teamHeight);
             this.pnlTeam1.Location = new Point(11, 10);
-            this.pnlTeam2.Size = new Size(num2, num5);
-            this.pnlTeam2.Location = new Point(this.Width - 11 - num2, 10);
-            this.pnlTeam3.Size = new Size(num2, num5);
-            this.pnlTeam3.Location = new Point(10, this.Height - 10 - num5);
-            this.pnlTeam4.Size = new Size(num2, num5);
-            this.pnlTeam4.Location = new Point(this.Width - 11 - num2, this.Height - 10 - num5);
+            this.pnlTeam2.Size = new Size(teamWidth, teamHeight);
+            this.pnlTeam2.Location = new Point(this.Width - 11 - teamWidth, 10);
+            this.pnlTeam3.Size = new Size(teamWidth, teamHeight);
+            this.pnlTeam3.Location = new Point(10, this.Height - 10 - teamHeight);
+            this.pnlTeam4.Size = new Size(teamWidth, teamHeight);
+            this.pnlTeam4.Location = new Point(this.Width - 11 - teamWidth, this.Height - 10 - teamHeight);
             this.pnlTeam2.Visible = true;
             this.lblOnTargetTeam2.Visible = true;
             this.lblBloodTeam2.Visible = true;
@@ -331,13 +331,13 @@ namespace Laser_Point_Game_Software
         foreach (UC_ShowPlayerPoint control in SelectedTeam.Controls)
         {
           if (intList[index1] == control.Location.Y)
-            SelectedTeam.Controls.SetChildIndex((Control) control, index1);
+            SelectedTeam.Controls.SetChildIndex(control, index1);
         }
       }
       foreach (UC_ShowPlayerPoint control in SelectedTeam.Controls)
       {
         if (control != null)
-          control.Location = new Point(4, control.Height * SelectedTeam.Controls.IndexOf((Control) control) + (SelectedTeam.Controls.IndexOf((Control) control) + 1) * 4);
+          control.Location = new Point(4, control.Height * SelectedTeam.Controls.IndexOf(control) + (SelectedTeam.Controls.IndexOf(control) + 1) * 4);
       }
     }
 
@@ -355,9 +355,9 @@ namespace Laser_Point_Game_Software
     private void pnlTeam_SizeChanged(object sender, EventArgs e)
     {
       // Keeps every card 26 pixels narrower than its panel whenever the panel changes size.
-      int num = ((Control) (PanelEx) sender).Width - 26;
+      int cardWidth = ((Control) sender).Width - 26;
       foreach (Control control in ((Control) sender).Controls)
-        control.Width = num;
+        control.Width = cardWidth;
       this.Refresh();
     }
 
@@ -398,36 +398,36 @@ namespace Laser_Point_Game_Software
     {
       for (int index = 0; index < this.dt.Rows.Count; ++index)
       {
-        bool flag = false;
-        int num = 0;
-        for (int PlayerID = 0; PlayerID < this.lstPlayer.Count; ++PlayerID)
+        bool found = false;
+        int cardIndex = 0;
+        for (int i = 0; i < this.lstPlayer.Count; ++i)
         {
           // The match is by string form on both sides, so an ID of 7 in the table and "7" on the
           // card count as the same player.
-          if (this.lstPlayer[PlayerID].PlayerID.ToString() == this.dt.Rows[index].ItemArray[0].ToString())
+          if (this.lstPlayer[i].PlayerID.ToString() == this.dt.Rows[index].ItemArray[0].ToString())
           {
-            flag = true;
-            num = PlayerID;
+            found = true;
+            cardIndex = i;
             break;
           }
         }
-        if (flag)
+        if (found)
         {
-          this.lstPlayer[num].Playername = this.dt.Rows[index].ItemArray[1].ToString();
+          this.lstPlayer[cardIndex].Playername = this.dt.Rows[index].ItemArray[1].ToString();
           // Column 2 may carry a trailing percent sign, which is stripped before parsing; any
           // other non-numeric text throws and ends this pass, leaving later rows untouched until
           // the next tick.
-          this.lstPlayer[num].PlayerBlood = int.Parse(this.dt.Rows[index].ItemArray[2].ToString().Replace("%", ""));
-          this.lstPlayer[num].PlayerPoint = this.dt.Rows[index].ItemArray[3].ToString();
-          this.lstPlayer[num].PlayerHit = this.dt.Rows[index].ItemArray[4].ToString();
-          this.lstPlayer[num].PlayerOnTarget = this.dt.Rows[index].ItemArray[5].ToString();
-          this.lstPlayer[num].RemainBullet = int.Parse(this.dt.Rows[index].ItemArray[6].ToString());
-          this.lstPlayer[num].BulletCapacity = int.Parse(this.dt.Rows[index].ItemArray[7].ToString());
-          this.lstPlayer[num].TeamColor = Color.FromName(this.dt.Rows[index].ItemArray[8].ToString());
-          this.lstPlayer[num].PlayerTeamID = int.Parse(this.dt.Rows[index].ItemArray[9].ToString());
+          this.lstPlayer[cardIndex].PlayerBlood = int.Parse(this.dt.Rows[index].ItemArray[2].ToString().Replace("%", ""));
+          this.lstPlayer[cardIndex].PlayerPoint = this.dt.Rows[index].ItemArray[3].ToString();
+          this.lstPlayer[cardIndex].PlayerHit = this.dt.Rows[index].ItemArray[4].ToString();
+          this.lstPlayer[cardIndex].PlayerOnTarget = this.dt.Rows[index].ItemArray[5].ToString();
+          this.lstPlayer[cardIndex].RemainBullet = int.Parse(this.dt.Rows[index].ItemArray[6].ToString());
+          this.lstPlayer[cardIndex].BulletCapacity = int.Parse(this.dt.Rows[index].ItemArray[7].ToString());
+          this.lstPlayer[cardIndex].TeamColor = Color.FromName(this.dt.Rows[index].ItemArray[8].ToString());
+          this.lstPlayer[cardIndex].PlayerTeamID = int.Parse(this.dt.Rows[index].ItemArray[9].ToString());
           // Run after PlayerTeamID is set from column 9, because the move compares that new value
           // against the card's Tag, which still holds the old team.
-          this.CheckPlayerInTeam(this.lstPlayer[num]);
+          this.CheckPlayerInTeam(this.lstPlayer[cardIndex]);
         }
         else
           this.AddPlayerShowPoint(this.dt.Rows[index]);
@@ -447,19 +447,19 @@ namespace Laser_Point_Game_Software
     /// </summary>
     private void CheckPlayerInTeam(UC_ShowPlayerPoint Co)
     {
-      PanelEx correctTeam = this.GetCorrectTeam(int.Parse(Co.PlayerTeamID.ToString()));
-      if (((Control) correctTeam).Tag.ToString() == Co.Tag.ToString())
+      PanelEx correctTeam = this.GetCorrectTeam(Co.PlayerTeamID);
+      if (correctTeam.Tag.ToString() == Co.Tag.ToString())
         return;
       PanelEx previousTeam = this.GetCorrectTeam(int.Parse(Co.Tag.ToString()));
       int count = correctTeam.Controls.Count;
       // New slot below the existing cards, assuming a 110-pixel card with 4-pixel gaps: with 2
       // cards already there the top is 2*110 + 3*4 = 232.
-      int num = count * 110 + (count + 1) * 4;
+      int top = count * 110 + (count + 1) * 4;
       // Tag is copied from the target panel before reparenting, so the next pass sees the card as
       // already in place and returns early.
-      Co.Tag = ((Control) correctTeam).Tag;
-      Co.Parent = (Control) correctTeam;
-      Co.Location = new Point(4, num);
+      Co.Tag = correctTeam.Tag;
+      Co.Parent = correctTeam;
+      Co.Location = new Point(4, top);
       // Only the panel that lost a card needs its rows packed; the gaining panel just had the card
       // appended at its end.
       this.SetPlayerComponentIndex(previousTeam);
@@ -469,7 +469,7 @@ namespace Laser_Point_Game_Software
 
     private void SumPointAfterChangeTeam(PanelEx Team)
     {
-      switch (int.Parse(((Control) Team).Tag.ToString()))
+      switch (int.Parse(Team.Tag.ToString()))
       {
         case 1:
           this.SumPointTeam1();
@@ -514,12 +514,12 @@ namespace Laser_Point_Game_Software
       UC_ShowPlayerPoint ucShowPlayerPoint = new UC_ShowPlayerPoint();
       // Card width is the panel width less 26, the same margin pnlTeam_SizeChanged applies when
       // the panel is resized.
-      int num1 = ((Control) correctTeam).Width - 26;
+      int cardWidth = correctTeam.Width - 26;
       int count = correctTeam.Controls.Count;
       // Same stacking rule as in SetPlayerComponentIndex, but using the new card's own height
       // rather than a fixed 110.
-      int num2 = count * ((Control) ucShowPlayerPoint).Height + (count + 1) * 4;
-      ((Control) ucShowPlayerPoint).Size = new Size(num1, ((Control) ucShowPlayerPoint).Height);
+      int top = count * ucShowPlayerPoint.Height + (count + 1) * 4;
+      ucShowPlayerPoint.Size = new Size(cardWidth, ucShowPlayerPoint.Height);
       ucShowPlayerPoint.PlayerID = RowToAdd.ItemArray[0].ToString();
       ucShowPlayerPoint.Playername = RowToAdd.ItemArray[1].ToString();
       ucShowPlayerPoint.PlayerBlood = int.Parse(RowToAdd.ItemArray[2].ToString().Replace("%", ""));
@@ -530,9 +530,9 @@ namespace Laser_Point_Game_Software
       ucShowPlayerPoint.BulletCapacity = int.Parse(RowToAdd.ItemArray[7].ToString());
       ucShowPlayerPoint.TeamColor = Color.FromName(RowToAdd.ItemArray[8].ToString());
       ucShowPlayerPoint.PlayerTeamID = int.Parse(RowToAdd.ItemArray[9].ToString());
-      ((Control) ucShowPlayerPoint).Location = new Point(4, num2);
-      ((Control) ucShowPlayerPoint).Tag = ((Control) correctTeam).Tag;
-      ((Control) correctTeam).Controls.Add((Control) ucShowPlayerPoint);
+      ucShowPlayerPoint.Location = new Point(4, top);
+      ucShowPlayerPoint.Tag = correctTeam.Tag;
+      correctTeam.Controls.Add(ucShowPlayerPoint);
       this.lstPlayer.Add(ucShowPlayerPoint);
       // RemainBullet is set to 0 and back to its value so its setter runs with a change once the
       // card is on the panel.
@@ -546,16 +546,16 @@ namespace Laser_Point_Game_Software
       List<int> intList = new List<int>();
       for (int index1 = 0; index1 < this.lstPlayer.Count; ++index1)
       {
-        bool flag = false;
+        bool found = false;
         for (int index2 = 0; index2 < this.dt.Rows.Count; ++index2)
         {
           if (this.lstPlayer[index1].PlayerID.ToString() == this.dt.Rows[index2].ItemArray[0].ToString())
           {
-            flag = true;
+            found = true;
             break;
           }
         }
-        if (!flag)
+        if (!found)
           intList.Add(int.Parse(this.lstPlayer[index1].PlayerID.ToString()));
       }
     }
@@ -568,21 +568,21 @@ namespace Laser_Point_Game_Software
     {
       try
       {
-        int num2 = 0;
-        int num3 = 0;
-        int num4 = 0;
-        int num5 = 0;
+        int points = 0;
+        int hits = 0;
+        int onTarget = 0;
+        int blood = 0;
         foreach (UC_ShowPlayerPoint control in this.pnlTeam1.Controls)
         {
-          num2 += int.Parse(control.PlayerPoint);
-          num3 += int.Parse(control.PlayerHit);
-          num4 += int.Parse(control.PlayerOnTarget);
-          num5 += int.Parse(control.PlayerBlood.ToString());
+          points += int.Parse(control.PlayerPoint);
+          hits += int.Parse(control.PlayerHit);
+          onTarget += int.Parse(control.PlayerOnTarget);
+          blood += control.PlayerBlood;
         }
-        this.lblPointTeam1.Text = num2.ToString();
-        this.lblOnTargetTeam1.Text = num4.ToString();
-        this.lblHitTeam1.Text = num3.ToString();
-        this.lblBloodTeam1.Text = num5.ToString();
+        this.lblPointTeam1.Text = points.ToString();
+        this.lblOnTargetTeam1.Text = onTarget.ToString();
+        this.lblHitTeam1.Text = hits.ToString();
+        this.lblBloodTeam1.Text = blood.ToString();
       }
       catch
       {
@@ -593,21 +593,21 @@ namespace Laser_Point_Game_Software
     {
       try
       {
-        int num2 = 0;
-        int num3 = 0;
-        int num4 = 0;
-        int num5 = 0;
+        int points = 0;
+        int hits = 0;
+        int onTarget = 0;
+        int blood = 0;
         foreach (UC_ShowPlayerPoint control in this.pnlTeam2.Controls)
         {
-          num2 += int.Parse(control.PlayerPoint);
-          num3 += int.Parse(control.PlayerHit);
-          num4 += int.Parse(control.PlayerOnTarget);
-          num5 += int.Parse(control.PlayerBlood.ToString());
+          points += int.Parse(control.PlayerPoint);
+          hits += int.Parse(control.PlayerHit);
+          onTarget += int.Parse(control.PlayerOnTarget);
+          blood += control.PlayerBlood;
         }
-        this.lblPointTeam2.Text = num2.ToString();
-        this.lblOnTargetTeam2.Text = num4.ToString();
-        this.lblHitTeam2.Text = num3.ToString();
-        this.lblBloodTeam2.Text = num5.ToString();
+        this.lblPointTeam2.Text = points.ToString();
+        this.lblOnTargetTeam2.Text = onTarget.ToString();
+        this.lblHitTeam2.Text = hits.ToString();
+        this.lblBloodTeam2.Text = blood.ToString();
       }
       catch
       {
@@ -618,21 +618,21 @@ namespace Laser_Point_Game_Software
     {
       try
       {
-        int num2 = 0;
-        int num3 = 0;
-        int num4 = 0;
-        int num5 = 0;
+        int points = 0;
+        int hits = 0;
+        int onTarget = 0;
+        int blood = 0;
         foreach (UC_ShowPlayerPoint control in this.pnlTeam3.Controls)
         {
-          num2 += int.Parse(control.PlayerPoint);
-          num3 += int.Parse(control.PlayerHit);
-          num4 += int.Parse(control.PlayerOnTarget);
-          num5 += int.Parse(control.PlayerBlood.ToString());
+          points += int.Parse(control.PlayerPoint);
+          hits += int.Parse(control.PlayerHit);
+          onTarget += int.Parse(control.PlayerOnTarget);
+          blood += control.PlayerBlood;
         }
-        this.lblPointTeam3.Text = num2.ToString();
-        this.lblOnTargetTeam3.Text = num4.ToString();
-        this.lblHitTeam3.Text = num3.ToString();
-        this.lblBloodTeam3.Text = num5.ToString();
+        this.lblPointTeam3.Text = points.ToString();
+        this.lblOnTargetTeam3.Text = onTarget.ToString();
+        this.lblHitTeam3.Text = hits.ToString();
+        this.lblBloodTeam3.Text = blood.ToString();
       }
       catch
       {
@@ -643,21 +643,21 @@ namespace Laser_Point_Game_Software
     {
       try
       {
-        int num2 = 0;
-        int num3 = 0;
-        int num4 = 0;
-        int num5 = 0;
+        int points = 0;
+        int hits = 0;
+        int onTarget = 0;
+        int blood = 0;
         foreach (UC_ShowPlayerPoint control in this.pnlTeam4.Controls)
         {
-          num2 += int.Parse(control.PlayerPoint);
-          num3 += int.Parse(control.PlayerHit);
-          num4 += int.Parse(control.PlayerOnTarget);
-          num5 += int.Parse(control.PlayerBlood.ToString());
+          points += int.Parse(control.PlayerPoint);
+          hits += int.Parse(control.PlayerHit);
+          onTarget += int.Parse(control.PlayerOnTarget);
+          blood += control.PlayerBlood;
         }
-        this.lblPointTeam4.Text = num2.ToString();
-        this.lblOnTargetTeam4.Text = num4.ToString();
-        this.lblHitTeam4.Text = num3.ToString();
-        this.lblBloodTeam4.Text = num5.ToString();
+        this.lblPointTeam4.Text = points.ToString();
+        this.lblOnTargetTeam4.Text = onTarget.ToString();
+        this.lblHitTeam4.Text = hits.ToString();
+        this.lblBloodTeam4.Text = blood.ToString();
       }
       catch
       {
@@ -673,7 +673,7 @@ namespace Laser_Point_Game_Software
 
     private void InitializeComponent()
     {
-      this.components = (IContainer) new Container();
+      this.components = new Container();
       ComponentResourceManager componentResourceManager = new ComponentResourceManager(typeof (frmShowPlayerPoint));
       this.visualStudio2012DarkTheme1 = new Telerik.WinControls.Themes.VisualStudio2012DarkTheme();
       this.tableLayoutPanel1 = new TableLayoutPanel();
@@ -723,15 +723,15 @@ namespace Laser_Point_Game_Software
       this.tableLayoutPanel1.ColumnStyles.Add(new ColumnStyle(SizeType.Percent, 50f));
       this.tableLayoutPanel1.ColumnStyles.Add(new ColumnStyle(SizeType.Absolute, 15f));
       this.tableLayoutPanel1.ColumnStyles.Add(new ColumnStyle(SizeType.Percent, 50f));
-      this.tableLayoutPanel1.Controls.Add((Control) this.flowLayoutPanel4, 2, 2);
-      this.tableLayoutPanel1.Controls.Add((Control) this.flowLayoutPanel3, 0, 2);
-      this.tableLayoutPanel1.Controls.Add((Control) this.flowLayoutPanel2, 2, 0);
-      this.tableLayoutPanel1.Controls.Add((Control) this.pictureBox1, 1, 1);
-      this.tableLayoutPanel1.Controls.Add((Control) this.line4, 2, 1);
-      this.tableLayoutPanel1.Controls.Add((Control) this.line3, 0, 1);
-      this.tableLayoutPanel1.Controls.Add((Control) this.line1, 1, 0);
-      this.tableLayoutPanel1.Controls.Add((Control) this.line2, 1, 2);
-      this.tableLayoutPanel1.Controls.Add((Control) this.flowLayoutPanel1, 0, 0);
+      this.tableLayoutPanel1.Controls.Add(this.flowLayoutPanel4, 2, 2);
+      this.tableLayoutPanel1.Controls.Add(this.flowLayoutPanel3, 0, 2);
+      this.tableLayoutPanel1.Controls.Add(this.flowLayoutPanel2, 2, 0);
+      this.tableLayoutPanel1.Controls.Add(this.pictureBox1, 1, 1);
+      this.tableLayoutPanel1.Controls.Add(this.line4, 2, 1);
+      this.tableLayoutPanel1.Controls.Add(this.line3, 0, 1);
+      this.tableLayoutPanel1.Controls.Add(this.line1, 1, 0);
+      this.tableLayoutPanel1.Controls.Add(this.line2, 1, 2);
+      this.tableLayoutPanel1.Controls.Add(this.flowLayoutPanel1, 0, 0);
       this.tableLayoutPanel1.Location = new Point(476, 455);
       this.tableLayoutPanel1.Name = "tableLayoutPanel1";
       this.tableLayoutPanel1.RowCount = 3;
@@ -741,10 +741,10 @@ namespace Laser_Point_Game_Software
       this.tableLayoutPanel1.RowStyles.Add(new RowStyle(SizeType.Absolute, 20f));
       this.tableLayoutPanel1.Size = new Size(328, 217);
       this.tableLayoutPanel1.TabIndex = 1;
-      this.flowLayoutPanel4.Controls.Add((Control) this.lblPointTeam4);
-      this.flowLayoutPanel4.Controls.Add((Control) this.lblOnTargetTeam4);
-      this.flowLayoutPanel4.Controls.Add((Control) this.lblBloodTeam4);
-      this.flowLayoutPanel4.Controls.Add((Control) this.lblHitTeam4);
+      this.flowLayoutPanel4.Controls.Add(this.lblPointTeam4);
+      this.flowLayoutPanel4.Controls.Add(this.lblOnTargetTeam4);
+      this.flowLayoutPanel4.Controls.Add(this.lblBloodTeam4);
+      this.flowLayoutPanel4.Controls.Add(this.lblHitTeam4);
       this.flowLayoutPanel4.Dock = DockStyle.Fill;
       this.flowLayoutPanel4.Location = new Point(174, 119);
       this.flowLayoutPanel4.Name = "flowLayoutPanel4";
@@ -792,10 +792,10 @@ namespace Laser_Point_Game_Software
       this.lblHitTeam4.TabIndex = 5;
       this.lblHitTeam4.Text = "0";
       this.lblHitTeam4.TextAlign = ContentAlignment.BottomCenter;
-      this.flowLayoutPanel3.Controls.Add((Control) this.lblPointTeam3);
-      this.flowLayoutPanel3.Controls.Add((Control) this.lblOnTargetTeam3);
-      this.flowLayoutPanel3.Controls.Add((Control) this.lblBloodTeam3);
-      this.flowLayoutPanel3.Controls.Add((Control) this.lblHitTeam3);
+      this.flowLayoutPanel3.Controls.Add(this.lblPointTeam3);
+      this.flowLayoutPanel3.Controls.Add(this.lblOnTargetTeam3);
+      this.flowLayoutPanel3.Controls.Add(this.lblBloodTeam3);
+      this.flowLayoutPanel3.Controls.Add(this.lblHitTeam3);
       this.flowLayoutPanel3.Dock = DockStyle.Fill;
       this.flowLayoutPanel3.Location = new Point(3, 119);
       this.flowLayoutPanel3.Name = "flowLayoutPanel3";
@@ -843,10 +843,10 @@ namespace Laser_Point_Game_Software
       this.lblHitTeam3.TabIndex = 5;
       this.lblHitTeam3.Text = "0";
       this.lblHitTeam3.TextAlign = ContentAlignment.BottomCenter;
-      this.flowLayoutPanel2.Controls.Add((Control) this.lblPointTeam2);
-      this.flowLayoutPanel2.Controls.Add((Control) this.lblOnTargetTeam2);
-      this.flowLayoutPanel2.Controls.Add((Control) this.lblBloodTeam2);
-      this.flowLayoutPanel2.Controls.Add((Control) this.lblHitTeam2);
+      this.flowLayoutPanel2.Controls.Add(this.lblPointTeam2);
+      this.flowLayoutPanel2.Controls.Add(this.lblOnTargetTeam2);
+      this.flowLayoutPanel2.Controls.Add(this.lblBloodTeam2);
+      this.flowLayoutPanel2.Controls.Add(this.lblHitTeam2);
       this.flowLayoutPanel2.Dock = DockStyle.Fill;
       this.flowLayoutPanel2.Location = new Point(174, 3);
       this.flowLayoutPanel2.Name = "flowLayoutPanel2";
@@ -936,10 +936,10 @@ namespace Laser_Point_Game_Software
       this.line2.Text = "line2";
       this.line2.Thickness = 5;
       this.line2.VerticalLine = true;
-      this.flowLayoutPanel1.Controls.Add((Control) this.lblPointTeam1);
-      this.flowLayoutPanel1.Controls.Add((Control) this.lblOnTargetTeam1);
-      this.flowLayoutPanel1.Controls.Add((Control) this.lblBloodTeam1);
-      this.flowLayoutPanel1.Controls.Add((Control) this.lblHitTeam1);
+      this.flowLayoutPanel1.Controls.Add(this.lblPointTeam1);
+      this.flowLayoutPanel1.Controls.Add(this.lblOnTargetTeam1);
+      this.flowLayoutPanel1.Controls.Add(this.lblBloodTeam1);
+      this.flowLayoutPanel1.Controls.Add(this.lblHitTeam1);
       this.flowLayoutPanel1.Dock = DockStyle.Fill;
       this.flowLayoutPanel1.Location = new Point(3, 3);
       this.flowLayoutPanel1.Name = "flowLayoutPanel1";
@@ -989,7 +989,7 @@ namespace Laser_Point_Game_Software
       this.lblHitTeam1.TextAlign = ContentAlignment.BottomCenter;
       this.label2.Anchor = AnchorStyles.Bottom;
       this.label2.BackColor = Color.Transparent;
-      this.label2.Font = new Font("Orbitron", 38.25f, FontStyle.Bold, GraphicsUnit.Point, (byte) 0);
+      this.label2.Font = new Font("Orbitron", 38.25f, FontStyle.Bold, GraphicsUnit.Point, 0);
       this.label2.ForeColor = Color.Cyan;
       this.label2.Location = new Point(476, 386);
       this.label2.Name = "label2";
@@ -1002,15 +1002,15 @@ namespace Laser_Point_Game_Software
       this.pnlTeam1.CanvasColor = Color.FromArgb(45, 45, 45);
       this.pnlTeam1.ColorSchemeStyle = eDotNetBarStyle.Office2007;
       this.pnlTeam1.DisabledBackColor = Color.Empty;
-      this.pnlTeam1.Font = new Font("Tahoma", 11.25f, FontStyle.Bold | FontStyle.Italic, GraphicsUnit.Point, (byte) 178);
+      this.pnlTeam1.Font = new Font("Tahoma", 11.25f, FontStyle.Bold | FontStyle.Italic, GraphicsUnit.Point, 178);
       this.pnlTeam1.Location = new Point(11, 10);
       this.pnlTeam1.Margin = new Padding(2);
       this.pnlTeam1.Name = "pnlTeam1";
       this.pnlTeam1.Size = new Size(460, 347);
       this.pnlTeam1.Style.Alignment = StringAlignment.Center;
-      this.pnlTeam1.Style.BackColor1.Alpha = (byte) 0;
+      this.pnlTeam1.Style.BackColor1.Alpha = 0;
       this.pnlTeam1.Style.BackColor1.Color = Color.Transparent;
-      this.pnlTeam1.Style.BackColor2.Alpha = (byte) 0;
+      this.pnlTeam1.Style.BackColor2.Alpha = 0;
       this.pnlTeam1.Style.BackColor2.Color = Color.Transparent;
       this.pnlTeam1.Style.Border = eBorderType.SingleLine;
       this.pnlTeam1.Style.BorderColor.ColorSchemePart = eColorSchemePart.PanelBorder;
@@ -1018,22 +1018,22 @@ namespace Laser_Point_Game_Software
       this.pnlTeam1.Style.ForeColor.ColorSchemePart = eColorSchemePart.PanelText;
       this.pnlTeam1.Style.GradientAngle = 90;
       this.pnlTeam1.TabIndex = 16;
-      this.pnlTeam1.Tag = (object) "1";
+      this.pnlTeam1.Tag = "1";
       this.pnlTeam1.SizeChanged += new EventHandler(this.pnlTeam_SizeChanged);
       this.pnlTeam3.AllowDrop = true;
       this.pnlTeam3.AutoScroll = true;
       this.pnlTeam3.CanvasColor = Color.FromArgb(45, 45, 45);
       this.pnlTeam3.ColorSchemeStyle = eDotNetBarStyle.Office2007;
       this.pnlTeam3.DisabledBackColor = Color.Empty;
-      this.pnlTeam3.Font = new Font("Tahoma", 11.25f, FontStyle.Bold | FontStyle.Italic, GraphicsUnit.Point, (byte) 178);
+      this.pnlTeam3.Font = new Font("Tahoma", 11.25f, FontStyle.Bold | FontStyle.Italic, GraphicsUnit.Point, 178);
       this.pnlTeam3.Location = new Point(11, 362);
       this.pnlTeam3.Margin = new Padding(2);
       this.pnlTeam3.Name = "pnlTeam3";
       this.pnlTeam3.Size = new Size(460, 348);
       this.pnlTeam3.Style.Alignment = StringAlignment.Center;
-      this.pnlTeam3.Style.BackColor1.Alpha = (byte) 0;
+      this.pnlTeam3.Style.BackColor1.Alpha = 0;
       this.pnlTeam3.Style.BackColor1.Color = Color.Transparent;
-      this.pnlTeam3.Style.BackColor2.Alpha = (byte) 0;
+      this.pnlTeam3.Style.BackColor2.Alpha = 0;
       this.pnlTeam3.Style.BackColor2.Color = Color.Transparent;
       this.pnlTeam3.Style.Border = eBorderType.SingleLine;
       this.pnlTeam3.Style.BorderColor.ColorSchemePart = eColorSchemePart.PanelBorder;
@@ -1041,22 +1041,22 @@ namespace Laser_Point_Game_Software
       this.pnlTeam3.Style.ForeColor.ColorSchemePart = eColorSchemePart.PanelText;
       this.pnlTeam3.Style.GradientAngle = 90;
       this.pnlTeam3.TabIndex = 23;
-      this.pnlTeam3.Tag = (object) "3";
+      this.pnlTeam3.Tag = "3";
       this.pnlTeam3.SizeChanged += new EventHandler(this.pnlTeam_SizeChanged);
       this.pnlTeam4.AllowDrop = true;
       this.pnlTeam4.AutoScroll = true;
       this.pnlTeam4.CanvasColor = Color.FromArgb(45, 45, 45);
       this.pnlTeam4.ColorSchemeStyle = eDotNetBarStyle.Office2007;
       this.pnlTeam4.DisabledBackColor = Color.Empty;
-      this.pnlTeam4.Font = new Font("Tahoma", 11.25f, FontStyle.Bold | FontStyle.Italic, GraphicsUnit.Point, (byte) 178);
+      this.pnlTeam4.Font = new Font("Tahoma", 11.25f, FontStyle.Bold | FontStyle.Italic, GraphicsUnit.Point, 178);
       this.pnlTeam4.Location = new Point(809, 361);
       this.pnlTeam4.Margin = new Padding(2);
       this.pnlTeam4.Name = "pnlTeam4";
       this.pnlTeam4.Size = new Size(460, 348);
       this.pnlTeam4.Style.Alignment = StringAlignment.Center;
-      this.pnlTeam4.Style.BackColor1.Alpha = (byte) 0;
+      this.pnlTeam4.Style.BackColor1.Alpha = 0;
       this.pnlTeam4.Style.BackColor1.Color = Color.Transparent;
-      this.pnlTeam4.Style.BackColor2.Alpha = (byte) 0;
+      this.pnlTeam4.Style.BackColor2.Alpha = 0;
       this.pnlTeam4.Style.BackColor2.Color = Color.Transparent;
       this.pnlTeam4.Style.Border = eBorderType.SingleLine;
       this.pnlTeam4.Style.BorderColor.ColorSchemePart = eColorSchemePart.PanelBorder;
@@ -1064,22 +1064,22 @@ namespace Laser_Point_Game_Software
       this.pnlTeam4.Style.ForeColor.ColorSchemePart = eColorSchemePart.PanelText;
       this.pnlTeam4.Style.GradientAngle = 90;
       this.pnlTeam4.TabIndex = 27;
-      this.pnlTeam4.Tag = (object) "4";
+      this.pnlTeam4.Tag = "4";
       this.pnlTeam4.SizeChanged += new EventHandler(this.pnlTeam_SizeChanged);
       this.pnlTeam2.AllowDrop = true;
       this.pnlTeam2.AutoScroll = true;
       this.pnlTeam2.CanvasColor = Color.FromArgb(45, 45, 45);
       this.pnlTeam2.ColorSchemeStyle = eDotNetBarStyle.Office2007;
       this.pnlTeam2.DisabledBackColor = Color.Empty;
-      this.pnlTeam2.Font = new Font("Tahoma", 11.25f, FontStyle.Bold | FontStyle.Italic, GraphicsUnit.Point, (byte) 178);
+      this.pnlTeam2.Font = new Font("Tahoma", 11.25f, FontStyle.Bold | FontStyle.Italic, GraphicsUnit.Point, 178);
       this.pnlTeam2.Location = new Point(809, 9);
       this.pnlTeam2.Margin = new Padding(2);
       this.pnlTeam2.Name = "pnlTeam2";
       this.pnlTeam2.Size = new Size(460, 348);
       this.pnlTeam2.Style.Alignment = StringAlignment.Center;
-      this.pnlTeam2.Style.BackColor1.Alpha = (byte) 0;
+      this.pnlTeam2.Style.BackColor1.Alpha = 0;
       this.pnlTeam2.Style.BackColor1.Color = Color.Transparent;
-      this.pnlTeam2.Style.BackColor2.Alpha = (byte) 0;
+      this.pnlTeam2.Style.BackColor2.Alpha = 0;
       this.pnlTeam2.Style.BackColor2.Color = Color.Transparent;
       this.pnlTeam2.Style.Border = eBorderType.SingleLine;
       this.pnlTeam2.Style.BorderColor.ColorSchemePart = eColorSchemePart.PanelBorder;
@@ -1087,7 +1087,7 @@ namespace Laser_Point_Game_Software
       this.pnlTeam2.Style.ForeColor.ColorSchemePart = eColorSchemePart.PanelText;
       this.pnlTeam2.Style.GradientAngle = 90;
       this.pnlTeam2.TabIndex = 31;
-      this.pnlTeam2.Tag = (object) "2";
+      this.pnlTeam2.Tag = "2";
       this.pnlTeam2.SizeChanged += new EventHandler(this.pnlTeam_SizeChanged);
       this.styleManager1.ManagerStyle = eStyle.VisualStudio2012Dark;
       this.styleManager1.MetroColorParameters = new DevComponents.DotNetBar.Metro.ColorTables.MetroColorGeneratorParameters(Color.FromArgb(26, 26, 26), Color.DarkGray);
@@ -1126,13 +1126,13 @@ namespace Laser_Point_Game_Software
       this.AutoScaleMode = AutoScaleMode.Font;
       this.BackColor = Color.FromArgb(20, 20, 20);
       this.ClientSize = new Size(1280, 720);
-      this.Controls.Add((Control) this.pbTime);
-      this.Controls.Add((Control) this.pnlTeam2);
-      this.Controls.Add((Control) this.pnlTeam4);
-      this.Controls.Add((Control) this.pnlTeam3);
-      this.Controls.Add((Control) this.pnlTeam1);
-      this.Controls.Add((Control) this.label2);
-      this.Controls.Add((Control) this.tableLayoutPanel1);
+      this.Controls.Add(this.pbTime);
+      this.Controls.Add(this.pnlTeam2);
+      this.Controls.Add(this.pnlTeam4);
+      this.Controls.Add(this.pnlTeam3);
+      this.Controls.Add(this.pnlTeam1);
+      this.Controls.Add(this.label2);
+      this.Controls.Add(this.tableLayoutPanel1);
       this.FormBorderStyle = FormBorderStyle.None;
       this.Name = nameof (frmShowPlayerPoint);
       this.RootElement.ApplyShapeToControl = true;
