@@ -198,7 +198,7 @@ namespace Laser_Point_Game_Software
                     byte Var_LifeReservoir_L = (byte)(TG.BulletCapacity & 0xff);
                     // Bit 0 holds the mode and bits 1 and up the fill time; e.g. time 3, mode on
                     // gives 7.
-                    byte Var_ChangeOut = (byte)(((int)TG.MagazineFillTime << 1) | GetBoolInt(TG.MagazineMode));
+                    byte Var_ChangeOut = (byte)((TG.MagazineFillTime << 1) | GetBoolInt(TG.MagazineMode));
                     int Var_TeamColor = Conversion.GetColorCode(TG.PlayerTeamAlarmColor.ToString()) << 4;
                     Var_TeamColor |= Conversion.GetColorCode(TG.GetPlayerTeamColor().ToString());
                     P.PlayerAllSettings.Rows[0][2] = ((byte)Var_TeamColor).ToString();
@@ -230,17 +230,17 @@ namespace Laser_Point_Game_Software
             }
             //SHOW TEAM SETTING FORM
             frmTeamsSetting frmPs = new frmTeamsSetting();
-            frmPs.numBulletCapacity.Value = (int)(TG.BulletCapacity);
-            frmPs.numMagzinCapacity.Value = (int)(TG.MagazineCapacity);
-            frmPs.numGunDamage.Value = (int)(TG.DamageGun);
-            frmPs.numHeadDamage.Value = (int)(TG.DamageHead);
-            frmPs.numVestDamage.Value = (int)(TG.DamageVest);
-            frmPs.numMagzinTime.Value = (int)(TG.MagazineFillTime);
+            frmPs.numBulletCapacity.Value = TG.BulletCapacity;
+            frmPs.numMagzinCapacity.Value = TG.MagazineCapacity;
+            frmPs.numGunDamage.Value = TG.DamageGun;
+            frmPs.numHeadDamage.Value = TG.DamageHead;
+            frmPs.numVestDamage.Value = TG.DamageVest;
+            frmPs.numMagzinTime.Value = TG.MagazineFillTime;
             frmPs.tsMagzinMode.Value = TG.MagazineMode;
-            frmPs.numAlarmTime.Value = (int)(TG.AlarmTime);
+            frmPs.numAlarmTime.Value = TG.AlarmTime;
             frmPs._ScenarioID = (int)cmbScenario.SelectedValue;
             frmPs._TeamName = TG.TeamName;
-            frmPs._TeamID = int.Parse(TG.TeamID.ToString());
+            frmPs._TeamID = TG.TeamID;
             frmPs._TeamNormalColor = TG.GetPlayerTeamColor().ToString();
             frmPs._TeamAlarmColor = TG.PlayerTeamAlarmColor.ToString();
             if (frmPs.ShowDialog() == DialogResult.OK)
@@ -415,8 +415,7 @@ namespace Laser_Point_Game_Software
         /// </summary>
         public long GetNumber(string str)
         {
-            long num = long.Parse(str.Replace("0x", ""), System.Globalization.NumberStyles.HexNumber);
-            return num;
+            return long.Parse(str.Replace("0x", ""), System.Globalization.NumberStyles.HexNumber);
         }
 
         /// <summary>
@@ -1016,7 +1015,7 @@ namespace Laser_Point_Game_Software
             BO.clsEnums.PlayerSettings plsettings = new clsEnums.PlayerSettings();
             // Team is a fresh UC_TeamGroup here, so its default TeamID is passed, not the player's
             // team.
-            plsettings = XMLPlayer.GetPlayerSetting((int)Team.TeamID, PlayerID);
+            plsettings = XMLPlayer.GetPlayerSetting(Team.TeamID, PlayerID);
             BO.clsXMLReadFirePower XFP = new BO.clsXMLReadFirePower(@"Settings\FirePower.xml");
             DataTable dtFirePower = XFP.ReadOneScenarioFirePower(indexscenario);
             BO.clsReadXmlTeamSetting XMLTEAM = new BO.clsReadXmlTeamSetting(@"Settings\TeamSetting.xml");
@@ -1085,8 +1084,8 @@ namespace Laser_Point_Game_Software
                                     head_setting.ToString(),                 //EnableHeadHitAudio (bit 0) , EnableHeadHitVibis(bit 2)    [7]
 
                                     ((byte)(int.Parse(dtFirePower.Rows[0].ItemArray[1].ToString()) * 2)).ToString(), //Gun shot power                            [8]
-                                    ((byte)int.Parse(plsettings.ShockerPower.ToString())).ToString(),   //Power of grenades                         [9]
-                                    ((byte)int.Parse(plsettings.ShockerOnTime.ToString())).ToString(),  //Grenade working time                       [10]
+                                    ((byte)plsettings.ShockerPower).ToString(),   //Power of grenades                         [9]
+                                    ((byte)plsettings.ShockerOnTime).ToString(),  //Grenade working time                       [10]
 
 
                                     life_reservoir_h.ToString(),    //LifeReservoir H byte                       [11]
@@ -1218,7 +1217,7 @@ namespace Laser_Point_Game_Software
                 U.PlayerTeamAlarmColor = Teams_Group.Conversion.GetTeamColorDetails(Team.PlayerTeamAlarmColor.ToString());
                 U.PlayerBloodLevel = PlayerBloodlevel.ToString();
                 U.PlayerBulletTotal = PlayerBulletTotal.ToString();
-                U.PlayerTeamID = (int)Team.TeamID;
+                U.PlayerTeamID = Team.TeamID;
                 U.btnPlayerSetting.Click += (object sender2, EventArgs e2) =>
                 {
                     btnPlayerSettingClick(sender2, e2, U);
@@ -1876,8 +1875,8 @@ namespace Laser_Point_Game_Software
                     UCP.PlayerAllSettings.Rows[0][6] = ((byte)(beat_setting)).ToString();
                     UCP.PlayerAllSettings.Rows[0][7] = ((byte)(head_setting)).ToString();
                     UCP.PlayerAllSettings.Rows[0][8] = ((byte)(int.Parse(dtFirePower.Rows[0].ItemArray[1].ToString()) * 2)).ToString();
-                    UCP.PlayerAllSettings.Rows[0][9] = ((byte)int.Parse(plsettings.ShockerPower.ToString())).ToString();  //Power of grenades ;
-                    UCP.PlayerAllSettings.Rows[0][10] = ((byte)int.Parse(plsettings.ShockerOnTime.ToString())).ToString(); //Grenade working time;
+                    UCP.PlayerAllSettings.Rows[0][9] = ((byte)plsettings.ShockerPower).ToString();  //Power of grenades ;
+                    UCP.PlayerAllSettings.Rows[0][10] = ((byte)plsettings.ShockerOnTime).ToString(); //Grenade working time;
                     UCP.PlayerAllSettings.Rows[0][11] = ((byte)life_reservoir_h).ToString(); //LifeReservoir H byte;
                     UCP.PlayerAllSettings.Rows[0][12] = ((byte)life_reservoir_l).ToString(); //LifeReservoir L byte;
                     UCP.PlayerAllSettings.Rows[0][13] = ((byte)int.Parse(dt.Rows[0].ItemArray[7].ToString())).ToString(); //Magazine capacity
@@ -2437,13 +2436,13 @@ namespace Laser_Point_Game_Software
             c.Parent = SelectedTeam.PanelPlayers;
             c.PlayerTeamColor = Teams_Group.Conversion.GetTeamColorDetails(SelectedTeam.GetPlayerTeamColor().ToString());
             c.PlayerTeamAlarmColor = Teams_Group.Conversion.GetTeamColorDetails(SelectedTeam.PlayerTeamAlarmColor.ToString());
-            c.PlayerTeamID = (int)SelectedTeam.TeamID;
+            c.PlayerTeamID = SelectedTeam.TeamID;
             clsWriteXMLPlayersSetting PS = new clsWriteXMLPlayersSetting(@"Settings\PlayersSetting.xml");
             if (PS.UpdatePlayerTeamSetting((int)cmbScenario.SelectedValue,
                 cmbScenario.Text,
                 int.Parse(c.PlayerID.ToString()),
                 c.PlayerName,
-                (int)SelectedTeam.TeamID,
+                SelectedTeam.TeamID,
                 SelectedTeam.TeamName,
                 SelectedTeam.GetPlayerTeamColor().ToString(),
                 SelectedTeam.PlayerTeamAlarmColor.ToString()))
@@ -2618,10 +2617,10 @@ namespace Laser_Point_Game_Software
                 #endregion
                 int PlayerTeamColorAlarmColor = Conversion.GetColorCode(PD.PlayerTeamColor.ToString());//Low Nimble Dentify the player's color
                 PlayerTeamColorAlarmColor |= Conversion.GetColorCode(PD.PlayerTeamAlarmColor.ToString()) << 4;//High Nimble Dentify the player's alarm color 
-                UC_TeamGroup TG = GetTeam(int.Parse(PD.PlayerTeamID.ToString()));
+                UC_TeamGroup TG = GetTeam(PD.PlayerTeamID);
                 byte life_reservoir_h = (byte)(TG.BulletCapacity >> 8); //LifeReservoir H byte
                 byte life_reservoir_l = (byte)(TG.BulletCapacity & 0xff); //LifeReservoir L byte
-                byte change_out = (byte)(((int)TG.MagazineFillTime << 1) | GetBoolInt(TG.MagazineMode)); // (bit 1-(change out speed),bit 0-(change out mod)
+                byte change_out = (byte)((TG.MagazineFillTime << 1) | GetBoolInt(TG.MagazineMode)); // (bit 1-(change out speed),bit 0-(change out mod)
                 if (PD.PlayerAllSettings != null && PD.PlayerAllSettings.Rows.Count > 0)
                 {
                     dtSettingPlayer.Rows[0][2] = PlayerTeamColorAlarmColor.ToString();
@@ -3026,7 +3025,7 @@ namespace Laser_Point_Game_Software
                 {
                     BO.clsReadXmlTeamSetting XRS = new BO.clsReadXmlTeamSetting(@"Settings\TeamSetting.xml");
                     BO.clsWriteXMLTeamSetting CXS = new BO.clsWriteXMLTeamSetting(@"Settings\TeamSetting.xml");
-                    DataTable dt = XRS.ReadOneTeamSettingInScenario((int)cmbScenario.SelectedValue, (int)TeamGroup.TeamID);
+                    DataTable dt = XRS.ReadOneTeamSettingInScenario((int)cmbScenario.SelectedValue, TeamGroup.TeamID);
                     BO.clsEnums.TeamSetting ts = new BO.clsEnums.TeamSetting();
                     ts.ScenarioID = int.Parse(dt.Rows[0][0].ToString());
                     ts.TeamID = int.Parse(dt.Rows[0][1].ToString());
@@ -3242,7 +3241,7 @@ namespace Laser_Point_Game_Software
                     break;
                 }
             }
-            string TeamName = GetTeamName(int.Parse(PCT.PlayerTeamID.ToString()));
+            string TeamName = GetTeamName(PCT.PlayerTeamID);
             if (!AddRow)
             {
                 dtPlayerShowPoint.Rows.Add(new object[]
@@ -3549,7 +3548,7 @@ namespace Laser_Point_Game_Software
             try
             {
                 BO.clsXMLWriteFirePower XRS = new BO.clsXMLWriteFirePower(@"Settings\FirePower.xml");
-                XRS.UpdateAllSenarioNodeFirePower((int)(numFirePower.Value));
+                XRS.UpdateAllSenarioNodeFirePower(numFirePower.Value);
                 lblStatus.Text = "Save Fire Power Successfully.";
                 if (GameState == GameStates.Stopped)
                 {
