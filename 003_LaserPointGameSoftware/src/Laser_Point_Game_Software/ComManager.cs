@@ -222,7 +222,7 @@ namespace Laser_Point_Game_Software
                         {
                             EventNewPacket EventArg = new EventNewPacket();
                             EventArg.DataPacket = DataPack;
-                            EventArg.DataPacket.CheckSum = (byte)int.Parse(mPort.ReadByte().ToString());
+                            EventArg.DataPacket.CheckSum = (byte)mPort.ReadByte();
                             // Handlers run on this background thread, not the UI thread, so any
                             // form access must be marshalled.
                             if (OnReceiveNewPacket != null)

@@ -43,19 +43,19 @@ namespace Laser_Point_Game_Software
             // string leaves IsValidPacket false and every field at zero.
             if ((strList.Length >= 7) && (strList[k++] == "*"))
             {
-                DestinationAddress = (byte)(byte.Parse(strList[k++]));
-                SourceAddress = (byte)(byte.Parse(strList[k++]));
+                DestinationAddress = byte.Parse(strList[k++]);
+                SourceAddress = byte.Parse(strList[k++]);
                 // The wire length field counts the command byte as well, so one is taken off. A
                 // field of 0 wraps to 255 and then reads past the fields, which throws.
                 DataLen = (byte)(byte.Parse(strList[k++]) - 1);
-                Command = (byte)(byte.Parse(strList[k++]));
+                Command = byte.Parse(strList[k++]);
                 // With no data bytes, Data stays null, so readers must check DataLen before they
                 // touch Data.
                 if (DataLen > 0)
                 {
                     this.Data = new byte[DataLen];
                     for (int i = 0; i < DataLen; i++)
-                        this.Data[i] = (byte)(byte.Parse(strList[k++]));
+                        this.Data[i] = byte.Parse(strList[k++]);
                 }
                 IsValidPacket = true;
 

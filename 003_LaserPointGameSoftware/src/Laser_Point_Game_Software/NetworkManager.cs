@@ -133,8 +133,6 @@ namespace Laser_Point_Game_Software
                 // second.
                 Application.DoEvents();
                 using Ping PingSender = new Ping();
-                string IPToCheck = IpToCheck;
-
                 byte[] Buffer = new byte[32];
 
                 //等待Timeout顯示失敗時間跑完 1000就是1秒
@@ -142,7 +140,7 @@ namespace Laser_Point_Game_Software
 
                 PingOptions _PingOption = new PingOptions();
 
-                PingReply _PingReply = PingSender.Send(IPToCheck, Timeout, Buffer, _PingOption);
+                PingReply _PingReply = PingSender.Send(IpToCheck, Timeout, Buffer, _PingOption);
                 return (_PingReply.Status == IPStatus.Success);
             }
             catch (Exception ex)
@@ -279,7 +277,7 @@ namespace Laser_Point_Game_Software
                         {
                             EventNewPacket EventArg = new EventNewPacket();
                             EventArg.DataPacket = DataPack;
-                            EventArg.DataPacket.CheckSum = (byte)int.Parse(reader.ReadByte().ToString());
+                            EventArg.DataPacket.CheckSum = reader.ReadByte();
                             // Handlers run on this background thread, not the UI thread, so any
                             // form access must be marshalled.
                             if (OnReceiveNewPacket != null)

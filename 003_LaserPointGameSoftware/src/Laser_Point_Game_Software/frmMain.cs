@@ -1870,17 +1870,17 @@ namespace Laser_Point_Game_Software
                     UCP.PlayerAllSettings.Rows[0][1] = ((byte)Teams_Group.Conversion.GetStatusInt(plsettings.Status)).ToString();
                     UCP.PlayerAllSettings.Rows[0][2] = ((byte)PlayerTeamColorAlarmColor).ToString();
                     UCP.PlayerAllSettings.Rows[0][3] = ((byte)(int.Parse(dt.Rows[0].ItemArray[5].ToString()))).ToString();
-                    UCP.PlayerAllSettings.Rows[0][4] = ((byte)(get_scenario_flag)).ToString();
-                    UCP.PlayerAllSettings.Rows[0][5] = ((byte)(game_setting)).ToString();
-                    UCP.PlayerAllSettings.Rows[0][6] = ((byte)(beat_setting)).ToString();
-                    UCP.PlayerAllSettings.Rows[0][7] = ((byte)(head_setting)).ToString();
+                    UCP.PlayerAllSettings.Rows[0][4] = get_scenario_flag.ToString();
+                    UCP.PlayerAllSettings.Rows[0][5] = game_setting.ToString();
+                    UCP.PlayerAllSettings.Rows[0][6] = beat_setting.ToString();
+                    UCP.PlayerAllSettings.Rows[0][7] = head_setting.ToString();
                     UCP.PlayerAllSettings.Rows[0][8] = ((byte)(int.Parse(dtFirePower.Rows[0].ItemArray[1].ToString()) * 2)).ToString();
                     UCP.PlayerAllSettings.Rows[0][9] = ((byte)plsettings.ShockerPower).ToString();  //Power of grenades ;
                     UCP.PlayerAllSettings.Rows[0][10] = ((byte)plsettings.ShockerOnTime).ToString(); //Grenade working time;
-                    UCP.PlayerAllSettings.Rows[0][11] = ((byte)life_reservoir_h).ToString(); //LifeReservoir H byte;
-                    UCP.PlayerAllSettings.Rows[0][12] = ((byte)life_reservoir_l).ToString(); //LifeReservoir L byte;
+                    UCP.PlayerAllSettings.Rows[0][11] = life_reservoir_h.ToString(); //LifeReservoir H byte;
+                    UCP.PlayerAllSettings.Rows[0][12] = life_reservoir_l.ToString(); //LifeReservoir L byte;
                     UCP.PlayerAllSettings.Rows[0][13] = ((byte)int.Parse(dt.Rows[0].ItemArray[7].ToString())).ToString(); //Magazine capacity
-                    UCP.PlayerAllSettings.Rows[0][14] = ((byte)change_out).ToString(); // (bit 1-(change out speed),bit 0-(change out mod);
+                    UCP.PlayerAllSettings.Rows[0][14] = change_out.ToString(); // (bit 1-(change out speed),bit 0-(change out mod);
                     UCP.PlayerAllSettings.Rows[0][16] = ((byte)int.Parse(dt.Rows[0].ItemArray[8].ToString())).ToString(); //DamageGun;
                     UCP.PlayerAllSettings.Rows[0][17] = ((byte)int.Parse(dt.Rows[0].ItemArray[9].ToString())).ToString(); //DamageVest;
                     UCP.PlayerAllSettings.Rows[0][18] = ((byte)int.Parse(dt.Rows[0].ItemArray[10].ToString())).ToString(); //DamageHead;
@@ -2549,7 +2549,7 @@ namespace Laser_Point_Game_Software
                 U.Location = P;
                 U.PlayerTeamColor = Teams_Group.Conversion.GetTeamColorDetails(Team1.GetPlayerTeamColor().ToString());
                 U.PlayerTeamAlarmColor = Teams_Group.Conversion.GetTeamColorDetails(Team1.PlayerTeamAlarmColor.ToString());
-                U.PlayerTeamID = (int)Team1.TeamID;
+                U.PlayerTeamID = Team1.TeamID;
                 U.Parent = Team1.PanelPlayers;
                 // Another click handler is attached on each move, so a card moved several times
                 // runs the drag handler more than once.
@@ -2625,10 +2625,10 @@ namespace Laser_Point_Game_Software
                 {
                     dtSettingPlayer.Rows[0][2] = PlayerTeamColorAlarmColor.ToString();
                     dtSettingPlayer.Rows[0][3] = ((byte)(TG.AlarmTime)).ToString();
-                    dtSettingPlayer.Rows[0][11] = ((byte)life_reservoir_h).ToString();
-                    dtSettingPlayer.Rows[0][12] = ((byte)life_reservoir_l).ToString();
+                    dtSettingPlayer.Rows[0][11] = life_reservoir_h.ToString();
+                    dtSettingPlayer.Rows[0][12] = life_reservoir_l.ToString();
                     dtSettingPlayer.Rows[0][13] = ((byte)(TG.MagazineCapacity)).ToString();
-                    dtSettingPlayer.Rows[0][14] = ((byte)(change_out)).ToString();
+                    dtSettingPlayer.Rows[0][14] = change_out.ToString();
                     dtSettingPlayer.Rows[0][16] = ((byte)(TG.DamageGun)).ToString();
                     dtSettingPlayer.Rows[0][17] = ((byte)(TG.DamageVest)).ToString();
                     dtSettingPlayer.Rows[0][18] = ((byte)(TG.DamageHead)).ToString();
@@ -2654,7 +2654,7 @@ namespace Laser_Point_Game_Software
                             life_reservoir_h.ToString(),
                             life_reservoir_l.ToString(),
                             ((byte)TG.MagazineCapacity).ToString(),
-                            ((byte)change_out).ToString(),
+                            change_out.ToString(),
                             "0",
                             ((byte)TG.DamageGun).ToString(),
                             ((byte)TG.DamageVest).ToString(),
@@ -2699,7 +2699,7 @@ namespace Laser_Point_Game_Software
             catch (Exception ex)
             {
                 Exceptions.Handle(ex);
-                MessageBox.Show(ex.Message.ToString());
+                MessageBox.Show(ex.Message);
             }
         }
 
@@ -3531,7 +3531,7 @@ namespace Laser_Point_Game_Software
         {
             ComboItem CI = (ComboItem)cmb.SelectedItem;
             if (CI == null) return false;
-            SelectedDeviceAddressHigh = int.Parse(((object)CI.Value).ToString());
+            SelectedDeviceAddressHigh = int.Parse(CI.Value.ToString());
             return true;
         }
         #endregion
@@ -3656,7 +3656,7 @@ namespace Laser_Point_Game_Software
             try
             {
                 ComboItem CI = (ComboItem)cmb.SelectedItem;
-                return int.Parse(((object)CI.Value).ToString());
+                return int.Parse(CI.Value.ToString());
             }
             catch (Exception ex)//WHEN CI IS NOT PRESENT
             {
