@@ -44,7 +44,7 @@ namespace BO
             XmlNode node = null;
             if ((doc) != null)
             {
-                node = (XmlNode)doc.SelectSingleNode("/TeamSetting/Scenario[@ScenarioID='" + SenarioID.ToString() + "']/Team[@TeamID='" + TeamID.ToString() + "']");
+                node = doc.SelectSingleNode("/TeamSetting/Scenario[@ScenarioID='" + SenarioID.ToString() + "']/Team[@TeamID='" + TeamID.ToString() + "']");
             }
             return node;
         }
@@ -55,7 +55,7 @@ namespace BO
             XmlNodeList nodelist = null;
             if ((doc) != null)
             {
-                nodelist = (XmlNodeList)doc.SelectNodes("/TeamSetting/Scenario");
+                nodelist = doc.SelectNodes("/TeamSetting/Scenario");
             }
             return nodelist;
         }
@@ -164,7 +164,7 @@ namespace BO
             XmlNodeList nodelist = null;
             if ((doc) != null)
             {
-                nodelist = (XmlNodeList)doc.SelectNodes("/TeamSetting/Scenario[@ScenarioID='" + ScenarioID.ToString() + "']");
+                nodelist = doc.SelectNodes("/TeamSetting/Scenario[@ScenarioID='" + ScenarioID.ToString() + "']");
             }
             return nodelist;
         }
@@ -347,7 +347,7 @@ namespace BO
 
         public bool CheckExistSenarioNode(XmlDocument Doc, int ScenarioId)
         {
-            XmlNode node = (XmlNode)Doc.SelectSingleNode("/TeamSetting/Scenario[@ScenarioID='" + ScenarioId.ToString() + "']");
+            XmlNode node = Doc.SelectSingleNode("/TeamSetting/Scenario[@ScenarioID='" + ScenarioId.ToString() + "']");
 
             if (node == null)
             {
@@ -362,7 +362,7 @@ namespace BO
 
         private bool CheckExistTeamChildNode(XmlDocument Doc,int ScenarioID, string TeamID)
         {
-            XmlNode node = (XmlNode)Doc.SelectSingleNode("/TeamSetting/Scenario[@ScenarioID='" + ScenarioID.ToString() + "']/Team[@TeamID='" + TeamID + "']");
+            XmlNode node = Doc.SelectSingleNode("/TeamSetting/Scenario[@ScenarioID='" + ScenarioID.ToString() + "']/Team[@TeamID='" + TeamID + "']");
 
             if (node == null)
             {
@@ -413,7 +413,7 @@ namespace BO
         {
             if (!CheckExistTeamChildNode(Doc, TS.ScenarioID, TS.TeamID.ToString()))
             {
-                XmlNode signleNode = (XmlNode)Doc.SelectSingleNode("/TeamSetting/Scenario[@ScenarioID='" + TS.ScenarioID.ToString() + "']");
+                XmlNode signleNode = Doc.SelectSingleNode("/TeamSetting/Scenario[@ScenarioID='" + TS.ScenarioID.ToString() + "']");
                 XmlElement elem = Doc.CreateElement("Team");
 
                 elem.SetAttribute("ScenarioID", TS.ScenarioID.ToString());
@@ -436,7 +436,7 @@ namespace BO
             }
             else
             {
-                XmlNode  signleNode = (XmlNode)Doc.SelectSingleNode("/TeamSetting/Scenario[@ScenarioID='" + TS.ScenarioID.ToString() + "']/Team[@TeamID='" + TS.TeamID.ToString() + "']");
+                XmlNode  signleNode = Doc.SelectSingleNode("/TeamSetting/Scenario[@ScenarioID='" + TS.ScenarioID.ToString() + "']/Team[@TeamID='" + TS.TeamID.ToString() + "']");
                 signleNode.Attributes["ScenarioID"].Value = TS.ScenarioID.ToString();
                 signleNode.Attributes["TeamID"].Value = TS.TeamID.ToString();
                 signleNode.Attributes["TeamName"].Value = TS.TeamName.ToString();
@@ -457,7 +457,7 @@ namespace BO
 
         private void UpdateTeamNormalColor(XmlDocument Doc, int ScenarioID, int TeamID, string TeamNormalColor)
         {
-            XmlNode signleNode = (XmlNode)Doc.SelectSingleNode("/TeamSetting/Scenario[@ScenarioID='" + ScenarioID.ToString() + "']/Team[@TeamID='" + TeamID.ToString() + "']");
+            XmlNode signleNode = Doc.SelectSingleNode("/TeamSetting/Scenario[@ScenarioID='" + ScenarioID.ToString() + "']/Team[@TeamID='" + TeamID.ToString() + "']");
 
             signleNode.Attributes["TeamNormalColor"].Value = TeamNormalColor.Trim();
 
