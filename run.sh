@@ -4,7 +4,7 @@
 # there is no display.
 set -euo pipefail
 here=$(cd "$(dirname "$0")" && pwd)
-out="$here/003_LaserPointGameSoftware/bin/Debug/net48"
+out="$here/Laser_Point_Game_Software/bin/Debug/net48"
 dotnet build -v q -nologo "$here/Laser_Point_Game_Software.slnx"
 bash "$here/mono-settings.sh" "$out"
 cd "$out"

@@ -81,7 +81,7 @@ public class GameTests
             w.Click("btnPrintResult");
             Assert.Contains(Ui.Messages, m => m.Contains("GameReport.frx"));
 
-            File.Copy(Path.Combine(Scratch.Root, "003_LaserPointGameSoftware", "GameReport.frx"), "GameReport.frx");
+            File.Copy(Path.Combine(Scratch.Root, "Laser_Point_Game_Software", "GameReport.frx"), "GameReport.frx");
             w.Click("btnPrintResult");
             Form report = Application.OpenForms.Cast<Form>().Single(f => f.Text == "Game Report");
             try

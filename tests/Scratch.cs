@@ -18,7 +18,7 @@ public sealed class Scratch : IDisposable
     {
         Directory.CreateDirectory(Path.Combine(Dir, "Settings"));
         foreach (string name in settings)
-            File.Copy(Path.Combine(Root, "003_LaserPointGameSoftware", "Settings", name), Path.Combine(Dir, "Settings", name));
+            File.Copy(Path.Combine(Root, "Laser_Point_Game_Software", "Settings", name), Path.Combine(Dir, "Settings", name));
         Process.Start(new ProcessStartInfo("bash", "\"" + Path.Combine(Root, "mono-settings.sh") + "\" \"" + Dir + "\"") { UseShellExecute = false }).WaitForExit();
         Environment.CurrentDirectory = Dir;
     }
